@@ -1,0 +1,40 @@
+namespace ABI.SystemSettings.DataModel
+{
+    /// <summary>
+    /// The Guid ties this managed interface to the native telemetry interface; the cast breaks if
+    /// the two differ.
+    /// </summary>
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("7CF1E617-FE1E-48EF-8962-40A425D21D7E")]
+    internal interface ISettingItemTelemetry : global::SystemSettings.DataModel.ISettingItemTelemetry
+    {
+        public static nint AbiToProjectionVftablePtr;
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_SetPageSessionId_1(nint thisPtr, global::System.Guid pageContext)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItemTelemetry>((nint)thisPtr).SetPageSessionId(pageContext);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        unsafe void global::SystemSettings.DataModel.ISettingItemTelemetry.SetPageSessionId(global::System.Guid pageContext)
+        {
+            ABI.SystemSettings.DataModel.ISettingItemTelemetryMethods.SetPageSessionId(((global::WinRT.IWinRTObject)(this)).GetObjectReferenceForType(typeof(global::SystemSettings.DataModel.ISettingItemTelemetry).TypeHandle), pageContext);
+        }
+
+        unsafe global::System.Guid global::SystemSettings.DataModel.ISettingItemTelemetry.PageSessionId
+        {
+            get
+            {
+                return ABI.SystemSettings.DataModel.ISettingItemTelemetryMethods.get_PageSessionId(((global::WinRT.IWinRTObject)(this)).GetObjectReferenceForType(typeof(global::SystemSettings.DataModel.ISettingItemTelemetry).TypeHandle));
+            }
+        }
+    }
+}
