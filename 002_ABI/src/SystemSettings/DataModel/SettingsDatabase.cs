@@ -21,7 +21,7 @@ namespace SystemSettings.DataModel {
         /// Interlocked.CompareExchange lets racing threads each query the interface, but only the
         /// first stored reference is kept and returned by all of them.
         /// </summary>
-        private global::WinRT.IObjectReference Make___objRef_global__SystemSettings_DataModel_ISettingsDatabaseForUser() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__SystemSettings_DataModel_ISettingsDatabaseForUser, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsDatabaseForUser.IID), null) ?? ___objRef_global__SystemSettings_DataModel_ISettingsDatabaseForUser;
+        private global::WinRT.IObjectReference Make___objRef_global__SystemSettings_DataModel_ISettingsDatabaseForUser() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__SystemSettings_DataModel_ISettingsDatabaseForUser, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.SystemSettings.DataModel.ISettingsDatabaseForUserMethods.IID), null) ?? ___objRef_global__SystemSettings_DataModel_ISettingsDatabaseForUser;
         /// <summary>
         /// The per-user interface is queried lazily, so an object without it only fails when
         /// GetSettingForUser is first called, not at construction.
@@ -47,7 +47,7 @@ namespace SystemSettings.DataModel {
         /// The wrapper holds the ISettingsDatabase interface; if the object does not implement it,
         /// As fails here, before any method is called.
         /// </summary>
-        internal SettingsDatabase(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsDatabase.IID.Data1, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsDatabase.IID.Data2, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsDatabase.IID.Data3, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsDatabase.IID.Data4));
+        internal SettingsDatabase(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.SystemSettings.DataModel.ISettingsDatabaseMethods.IID);
         /// <summary>
         /// Equality compares native pointers, so two wrappers over the same interface pointer are
         /// equal and two nulls are equal.
@@ -90,7 +90,7 @@ namespace SystemSettings.DataModel {
             ppv = default;
             // IInspectable is left to the runtime's default handling; it is never forwarded to the
             // native object.
-            if (this.IsOverridableInterface(in iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (this.IsOverridableInterface(in iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -29,7 +29,7 @@ namespace SystemSettings.DataModel
         /// The statics interface is shared by all callers and set at most once; a thread that loses
         /// the race discards its reference and uses the stored one.
         /// </summary>
-        private static global::WinRT.IObjectReference Make___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics, global::WinRT.ActivationFactory<SystemSettings.DataModel.SettingsEnvironment>.As(new global::System.Guid(global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseStatics.IID.Data1, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseStatics.IID.Data2, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseStatics.IID.Data3, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseStatics.IID.Data4)), null) ?? ___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics;
+        private static global::WinRT.IObjectReference Make___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics, global::WinRT.ActivationFactory<SystemSettings.DataModel.SettingsEnvironment>.As(global::ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseStaticsMethods.IID), null) ?? ___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics;
         /// <summary>
         /// Resolved on first static call, so an activation failure surfaces there rather than when
         /// the type loads.
@@ -53,7 +53,7 @@ namespace SystemSettings.DataModel
         /// No public constructor is shown; instances come from FromAbi or from this constructor,
         /// which fails if ISettingsEnvironmentDatabase is not supported.
         /// </summary>
-        internal SettingsEnvironment(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabase.IID.Data1, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabase.IID.Data2, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabase.IID.Data3, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabase.IID.Data4));
+        internal SettingsEnvironment(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseMethods.IID);
         /// <summary>
         /// Wrappers are equal when they wrap the same native pointer; two nulls are equal.
         /// </summary>
@@ -107,7 +107,7 @@ namespace SystemSettings.DataModel
         {
             ppv = default;
             // IInspectable stays with the runtime's default handling.
-            if (this.IsOverridableInterface(in iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (this.IsOverridableInterface(in iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

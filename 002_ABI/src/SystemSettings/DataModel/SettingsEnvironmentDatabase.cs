@@ -41,7 +41,7 @@ namespace SystemSettings.DataModel
         /// Lazily fetches the statics interface from this class's own factory, which is separate
         /// from SettingsEnvironment's, and keeps only the first reference stored.
         /// </summary>
-        private static global::WinRT.IObjectReference Make___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics, global::WinRT.ActivationFactory<SystemSettings.DataModel.SettingsEnvironmentDatabase>.As(new global::System.Guid(global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseStatics.IID.Data1, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseStatics.IID.Data2, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseStatics.IID.Data3, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseStatics.IID.Data4)), null) ?? ___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics;
+        private static global::WinRT.IObjectReference Make___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics, global::WinRT.ActivationFactory<SystemSettings.DataModel.SettingsEnvironmentDatabase>.As(global::ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseStaticsMethods.IID), null) ?? ___objRef_global__SystemSettings_DataModel_ISettingsEnvironmentDatabaseStatics;
         /// <summary>
         /// Static and shared across instances; the first caller pays the factory lookup.
         /// </summary>
@@ -62,7 +62,7 @@ namespace SystemSettings.DataModel
         /// <summary>
         /// This fails at wrap time if the object does not implement ISettingsEnvironmentDatabase.
         /// </summary>
-        internal SettingsEnvironmentDatabase(global::WinRT.IObjectReference objRef) => _inner = objRef.As(new global::System.Guid(global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabase.IID.Data1, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabase.IID.Data2, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabase.IID.Data3, global::ABI.Impl.ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabase.IID.Data4));
+        internal SettingsEnvironmentDatabase(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseMethods.IID);
         /// <summary>
         /// Compares native pointers, so separate wrappers over one interface pointer compare equal.
         /// </summary>
@@ -117,7 +117,7 @@ namespace SystemSettings.DataModel
         {
             ppv = default;
             // IInspectable is always left to the default handling and is never forwarded.
-            if (this.IsOverridableInterface(in iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (this.IsOverridableInterface(in iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -146,7 +146,7 @@ namespace SystemSettings.DataModel
             ppv = (global::System.IntPtr)0;
             // IInspectable is left to the default runtime handling rather than answered from the
             // native object.
-            if (IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
 
             // Any other IID is forwarded to the wrapped native object; a non-negative HRESULT

@@ -56,7 +56,7 @@ namespace SystemSettings.DataModel
             // Queries the incoming reference for the interface whose IID is taken from the ABI
             // helper type. _inner therefore always holds that interface, not whatever interface
             // objRef arrived as.
-            _inner = objRef.As(global::WinRT.ABIHelpers.GetGuidFromHelperType(typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentDatabaseServer)));
+            _inner = objRef.As(global::ABI.SystemSettings.DataModel.ISettingsEnvironmentDatabaseMethods.IID);
         }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace SystemSettings.DataModel
             ppv = default;
             // IInspectable is left to the runtime's default handling instead of being forwarded to
             // the native object.
-            if (this.IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (this.IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
@@ -204,7 +204,7 @@ namespace SystemSettings.DataModel
         }
         internal SettingsExtensibility(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(global::WinRT.ABIHelpers.GetGuidFromHelperType(typeof(global::ABI.SystemSettings.DataModel.SettingsExtensibility)));
+            _inner = objRef.As(global::ABI.SystemSettings.DataModel.ISettingsExtensibilityMethods.IID);
         }
 
         public static bool operator ==(SettingsExtensibility x, SettingsExtensibility y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
@@ -281,7 +281,7 @@ namespace SystemSettings.DataModel
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (this.IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (this.IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
@@ -320,7 +320,7 @@ namespace SystemSettings.DataModel
         }
         internal SettingsExtensionApp(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(global::WinRT.ABIHelpers.GetGuidFromHelperType(typeof(global::ABI.SystemSettings.DataModel.SettingsExtensionApp)));
+            _inner = objRef.As(global::ABI.SystemSettings.DataModel.ISettingsExtensionAppMethods.IID);
         }
 
         public static bool operator ==(SettingsExtensionApp x, SettingsExtensionApp y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
@@ -408,7 +408,7 @@ namespace SystemSettings.DataModel
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (this.IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (this.IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
@@ -444,7 +444,7 @@ namespace SystemSettings.DataModel
         }
         internal SettingsExtensionAppLink(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(global::WinRT.ABIHelpers.GetGuidFromHelperType(typeof(global::ABI.SystemSettings.DataModel.SettingsExtensionAppLink)));
+            _inner = objRef.As(global::ABI.SystemSettings.DataModel.ISettingsExtensionAppLinkMethods.IID);
         }
 
         public static bool operator ==(SettingsExtensionAppLink x, SettingsExtensionAppLink y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);
@@ -510,7 +510,7 @@ namespace SystemSettings.DataModel
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
             ppv = default;
-            if (this.IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+            if (this.IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }

@@ -47,7 +47,7 @@ namespace SystemSettings.DataModel
 		/// Queries the given reference for the interface with this IID and keeps the result as the
 		/// wrapper's only native reference.
 		/// </summary>
-		internal SettingsBroker(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::WinRT.Interop.IID.IID_9EA57E26_C526_539F_8D82_89A7DC60F761);
+		internal SettingsBroker(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::ABI.SystemSettings.DataModel.ISettingsBrokerMethods.IID);
 		/// <summary>
 		/// Equality is native pointer identity. Two nulls compare equal, because both sides become
 		/// IntPtr.Zero.
@@ -86,7 +86,7 @@ namespace SystemSettings.DataModel
 			ppv = default;
 			// IInspectable is left to the runtime's default handling rather than answered from the
 			// native object.
-			if (IsOverridableInterface(iid) || global::WinRT.InterfaceIIDs.IInspectable_IID == iid)
+			if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)
 			{
 				return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
 			}

@@ -25,9 +25,15 @@ namespace ABI.SystemSettings.DataModel
 
         /// <summary>
         /// Holds the native vtable for this interface when it is exposed from managed code to
-        /// native callers; it stays zero until it is filled in.
+        /// native callers; the static constructor below fills it.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISettingsDatabaseForUser()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISettingsDatabaseForUser), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetSettingForUser_0;
+        }
         
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetSettingForUser_0(nint thisPtr, nint user, nint id, nint* ppSetting)

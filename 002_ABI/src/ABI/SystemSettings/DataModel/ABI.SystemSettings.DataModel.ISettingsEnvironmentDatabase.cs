@@ -46,10 +46,21 @@ namespace ABI.SystemSettings.DataModel
         }
 
         /// <summary>
-        /// Holds the native vtable used when a managed implementation is handed to native code; it
-        /// is zero until it is set.
+        /// Holds the native vtable used when a managed implementation is handed to native code; the
+        /// static constructor below fills it.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISettingsEnvironmentDatabase()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISettingsEnvironmentDatabase), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_IsSettingApplicable_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_IsSettingAccessible_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_IsSettingTextDynamic_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_IsSettingGlyphDynamic_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_add_SettingsEnvironmentChanged_4;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_remove_SettingsEnvironmentChanged_5;
+        }
         
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_IsSettingApplicable_0(nint thisPtr, nint id, byte* pValue)
@@ -140,6 +151,24 @@ namespace ABI.SystemSettings.DataModel
         }
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase, global::WinRT.EventRegistrationTokenTable<global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler>> _SettingsEnvironmentChanged_TokenTables { get => _SettingsEnvironmentChanged_tokenTables ?? MakeSettingsEnvironmentChangedTable(); }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_SettingsEnvironmentChanged_4(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* cookie)
+        {
+            *cookie = default;
+            try
+            {
+                global::SystemSettings.DataModel.ISettingsEnvironmentDatabase __this = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>(thisPtr);
+                var __handler = global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler.FromAbi(handler);
+                *cookie = _SettingsEnvironmentChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.SettingsEnvironmentChanged += __handler;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+            return 0;
+        }
         
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_SettingsEnvironmentChanged_5(nint thisPtr, global::WinRT.EventRegistrationToken cookie)

@@ -23,6 +23,13 @@ namespace ABI.SystemSettings.DataModel
         }
 
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISettingsEnvironmentDatabaseStatics()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISettingsEnvironmentDatabaseStatics), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetSettingsEnvironment_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetSettingsEnvironmentForUser_1;
+        }
         
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetSettingsEnvironment_0(nint thisPtr, nint* ppSettingsEnvironment)

@@ -19,6 +19,12 @@ namespace ABI.SystemSettings.DataModel
         }
 
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISettingsSearchDatabase2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISettingsSearchDatabase2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetServiceDrivenSearchNestedData_0;
+        }
         
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetServiceDrivenSearchNestedData_0(nint thisPtr, nint* jsonSearchData)

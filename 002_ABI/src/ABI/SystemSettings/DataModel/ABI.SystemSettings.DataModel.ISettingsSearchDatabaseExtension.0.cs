@@ -26,6 +26,13 @@ namespace ABI.SystemSettings.DataModel
         }
 
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISettingsSearchDatabaseExtension()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISettingsSearchDatabaseExtension), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, ulong*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_DatabaseRevision_0;
+            ((delegate* unmanaged[Stdcall]<nint, byte, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetServiceDrivenSearchData_1;
+        }
         
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetServiceDrivenSearchData_1(nint thisPtr, byte nestedProperties, nint* jsonSearchData)

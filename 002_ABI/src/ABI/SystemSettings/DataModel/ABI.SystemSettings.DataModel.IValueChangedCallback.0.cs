@@ -18,6 +18,12 @@ namespace ABI.SystemSettings.DataModel
         }
 
         public static nint AbiToProjectionVftablePtr;
+        static unsafe IValueChangedCallback()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IValueChangedCallback), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_OnValueChanged_0;
+        }
         
         /// <summary>
         /// Nothing is written back to the caller, so only the HRESULT reports success or failure.

@@ -13,12 +13,12 @@ namespace ABI.SystemSettings.DataModel
     public struct SettingsBroker
     {
         /// <summary>
-        /// Marshals through the IID that EncodedStrings returns; a null object gives a null
+        /// Marshals through the ISettingsBroker IID; a null object gives a null
         /// reference, not an exception.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsBroker obj) => obj is not null ? global::WinRT.MarshalInspectable<global::SystemSettings.DataModel.SettingsBroker>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(EncodedStrings.SettingsBrokerIid()), true) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsBroker obj) => obj is not null ? global::WinRT.MarshalInspectable<global::SystemSettings.DataModel.SettingsBroker>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.SystemSettings.DataModel.ISettingsBrokerMethods.IID, true) : null;
 
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsBroker obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(EncodedStrings.SettingsBrokerIid()), true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsBroker obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.SystemSettings.DataModel.ISettingsBrokerMethods.IID, true);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
 

@@ -18,7 +18,7 @@ namespace ABI.SystemSettings.DataModel
         /// CreateMarshaler2 passes its object straight through, while FromManaged checks for null
         /// first and returns a zero pointer.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsDatabase obj) => global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsDatabase>.CreateMarshaler2(obj, new global::System.Guid(EncodedStrings.SettingsDatabaseIid()));
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsDatabase obj) => global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsDatabase>.CreateMarshaler2(obj, global::ABI.SystemSettings.DataModel.ISettingsDatabaseMethods.IID);
 
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
 

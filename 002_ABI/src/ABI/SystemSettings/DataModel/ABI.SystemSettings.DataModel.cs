@@ -62,17 +62,17 @@ namespace ABI.SystemSettings.DataModel
     public static partial class SettingsEnvironmentChangedHandler
     {
         /// <summary>
-        /// Shared delegate vtable whose Invoke slot is meant to point at Do_Abi_Invoke.
-        /// AbiToProjectionVftablePtr is its native address.
+        /// The IUnknown part of the shared delegate vtable. AbiToProjectionVftablePtr is the native
+        /// vtable, with Do_Abi_Invoke in its Invoke slot.
         /// </summary>
-        private static readonly global::WinRT.Interop.IDelegateVftbl AbiToProjectionVftable;
+        private static readonly global::WinRT.Interop.IUnknownVftbl AbiToProjectionVftable;
         public static readonly nint AbiToProjectionVftablePtr;
         /// <summary>
         /// Null gives a null reference. Otherwise the managed delegate is exposed to native code
         /// under this type's Guid, dispatched through its Invoke method.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler((object)managedDelegate, typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler).GUID, invokeBased: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((object)managedDelegate, typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler).GUID, invokeBased: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler((object)managedDelegate, typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler).GUID, unwrapObject: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((object)managedDelegate, typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler).GUID, unwrapObject: true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler>.GetAbi(value);
         /// <summary>
         /// Returns the managed delegate behind the native pointer, creating a wrapper when the
@@ -84,7 +84,7 @@ namespace ABI.SystemSettings.DataModel
         /// the native Invoke slot, found by this type's Guid, so the native object stays referenced
         /// for as long as the wrapper lives.
         /// </summary>
-        public static global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler CreateRcw(nint ptr) => new global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IDelegateVftbl>(ptr, typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler).GUID)).Invoke);
+        public static global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler CreateRcw(nint ptr) => new global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler(new NativeDelegateWrapper(global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface<global::WinRT.Interop.IUnknownVftbl>(ptr, typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler).GUID)).Invoke);
         /// <summary>
         /// Detach hands the reference count to the caller, who must release the pointer later, for
         /// example through DisposeAbi.

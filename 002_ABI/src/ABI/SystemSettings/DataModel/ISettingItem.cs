@@ -10,11 +10,29 @@ namespace ABI.SystemSettings.DataModel
     internal interface ISettingItem : global::SystemSettings.DataModel.ISettingItem
     {
         /// <summary>
-        /// Address of the native vtable whose slots point at the Do_Abi_ methods below; it stays
-        /// zero until the runtime fills it in, and native callers reach managed code only through
-        /// it.
+        /// Address of the native vtable whose slots point at the Do_Abi_ methods below; the static
+        /// constructor fills it, and native callers reach managed code only through it.
         /// </summary>
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISettingItem()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISettingItem), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 14);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_Id_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::SystemSettings.DataModel.SettingType*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_get_Type_1;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_get_IsSetByGroupPolicy_2;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_get_IsEnabled_3;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_get_IsApplicable_4;
+            ((delegate* unmanaged[Stdcall]<nint, nint*, int>*)AbiToProjectionVftablePtr)[11] = &Do_Abi_get_Description_5;
+            ((delegate* unmanaged[Stdcall]<nint, byte*, int>*)AbiToProjectionVftablePtr)[12] = &Do_Abi_get_IsUpdating_6;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[13] = &Do_Abi_GetValue_7;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[14] = &Do_Abi_SetValue_8;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[15] = &Do_Abi_GetProperty_9;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[16] = &Do_Abi_SetProperty_10;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, int>*)AbiToProjectionVftablePtr)[17] = &Do_Abi_Invoke_11;
+            ((delegate* unmanaged[Stdcall]<nint, nint, global::WinRT.EventRegistrationToken*, int>*)AbiToProjectionVftablePtr)[18] = &Do_Abi_add_SettingChanged_12;
+            ((delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>*)AbiToProjectionVftablePtr)[19] = &Do_Abi_remove_SettingChanged_13;
+        }
         /// <summary>
         /// Native entry point for a call on a managed object. No exception may cross this boundary,
         /// so every failure is turned into an HRESULT and error info is recorded for the caller.
@@ -255,6 +273,23 @@ namespace ABI.SystemSettings.DataModel
             return _SettingChanged_tokenTables;
         }
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::SystemSettings.DataModel.ISettingItem, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<object, string>>> _SettingChanged_TokenTables => _SettingChanged_tokenTables ?? MakeSettingChangedTable();
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_add_SettingChanged_12(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
+        {
+            *token = default;
+            try
+            {
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr);
+                var __handler = global::ABI.Windows.Foundation.TypedEventHandler<object, string>.FromAbi(handler);
+                *token = _SettingChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                __this.SettingChanged += __handler;
+                return 0;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                return __exception__.HResult;
+            }
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_remove_SettingChanged_13(nint thisPtr, global::WinRT.EventRegistrationToken token)
         {

@@ -9,6 +9,14 @@ namespace ABI.SystemSettings.DataModel
     internal interface ISettingItem2 : global::SystemSettings.DataModel.ISettingItem2, global::SystemSettings.DataModel.ISettingItem
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISettingItem2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISettingItem2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetValueForUser_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetValueForUser_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, byte*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetIsEnabledForUser_2;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetValueForUser_0(nint thisPtr, nint userSid, nint name, nint* ppValue)
         {

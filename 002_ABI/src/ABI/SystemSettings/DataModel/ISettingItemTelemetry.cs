@@ -9,6 +9,30 @@ namespace ABI.SystemSettings.DataModel
     internal interface ISettingItemTelemetry : global::SystemSettings.DataModel.ISettingItemTelemetry
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISettingItemTelemetry()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISettingItemTelemetry), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_get_PageSessionId_0;
+            ((delegate* unmanaged[Stdcall]<nint, global::System.Guid, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetPageSessionId_1;
+        }
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_PageSessionId_0(nint thisPtr, global::System.Guid* value)
+        {
+            global::System.Guid __value = default;
+            *value = default;
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItemTelemetry>((nint)thisPtr).PageSessionId;
+                *value = __value;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_SetPageSessionId_1(nint thisPtr, global::System.Guid pageContext)
         {

@@ -9,6 +9,13 @@ namespace ABI.SystemSettings.DataModel
     internal interface ISettingsAppNotification : global::SystemSettings.DataModel.ISettingsAppNotification
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISettingsAppNotification()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISettingsAppNotification), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_OnSettingsAppSuspending_0;
+            ((delegate* unmanaged[Stdcall]<nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_OnSettingsAppResuming_1;
+        }
         /// <summary>
         /// The call carries no arguments and no result, so only an exception in the handler can
         /// make it return a failure HRESULT.

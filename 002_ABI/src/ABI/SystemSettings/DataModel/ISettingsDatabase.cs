@@ -9,6 +9,12 @@ namespace ABI.SystemSettings.DataModel
     internal interface ISettingsDatabase : global::SystemSettings.DataModel.ISettingsDatabase
     {
         public static nint AbiToProjectionVftablePtr;
+        static unsafe ISettingsDatabase()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ISettingsDatabase), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetSetting_0;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_GetSetting_0(nint thisPtr, nint id, nint* ppSetting)
         {

@@ -17,8 +17,6 @@ using WinRT.Interop;
 #pragma warning disable CA1416 // Validate platform compatibility
 namespace ABI.SystemSettings.DataModel
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.InteropServices.Guid("C30DFC1C-E392-4D02-AE09-A8EBF08CBC75")]
 	public static partial class SettingsEnvironmentChangedHandler
 	{
 		[global::WinRT.ObjectReferenceWrapper(nameof(_nativeDelegate))]
@@ -28,7 +26,7 @@ namespace ABI.SystemSettings.DataModel
 			/// Wraps a native delegate reference so that it can be treated as a WinRT object and
 			/// cast to further interfaces on demand.
 			/// </summary>
-			public NativeDelegateWrapper(WinRT.ObjectReference<WinRT.Interop.IDelegateVftbl> nativeDelegate)
+			public NativeDelegateWrapper(global::WinRT.ObjectReference<global::WinRT.Interop.IUnknownVftbl> nativeDelegate)
 			{
 				_nativeDelegate = nativeDelegate;
 			}

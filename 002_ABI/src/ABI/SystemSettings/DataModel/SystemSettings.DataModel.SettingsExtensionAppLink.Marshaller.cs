@@ -7,7 +7,7 @@ namespace ABI.SystemSettings.DataModel
 {
     /// <summary>
     /// ABI-side marshaling entry points for SettingsExtensionAppLink, hidden from IntelliSense;
-    /// every conversion goes through the interface id from InterfaceIds.
+    /// every conversion goes through the ISettingsExtensionAppLink interface id.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct SettingsExtensionAppLink
@@ -17,14 +17,14 @@ namespace ABI.SystemSettings.DataModel
         /// DisposeMarshaler.
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsExtensionAppLink obj)  => 
-            obj is not null ? global::WinRT.MarshalInspectable<global::SystemSettings.DataModel.SettingsExtensionAppLink>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.GetSettingsExtensionAppLinkIid()), true) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::SystemSettings.DataModel.SettingsExtensionAppLink>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.SystemSettings.DataModel.ISettingsExtensionAppLinkMethods.IID, true) : null;
 
         /// <summary>
         /// Unlike CreateMarshaler, this passes obj straight through with no null check, so null
         /// handling rests with MarshalInspectable.
         /// </summary>
         public static unsafe global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsExtensionAppLink obj)  => 
-            global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.GetSettingsExtensionAppLinkIid()), true);
+            global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.SystemSettings.DataModel.ISettingsExtensionAppLinkMethods.IID, true);
 
         /// <summary>
         /// A null reference maps to a zero pointer so callers can pass it to native code unchanged.

@@ -17,14 +17,14 @@ namespace ABI.SystemSettings.DataModel
         /// DisposeMarshaler runs.
         /// </summary>
         public static unsafe global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsSearchContentManager obj)  => 
-            obj is not null ? global::WinRT.MarshalInspectable<global::SystemSettings.DataModel.SettingsSearchContentManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, new global::System.Guid(InterfaceIds.GetSettingsSearchContentManagerIid()), true) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::SystemSettings.DataModel.SettingsSearchContentManager>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.SystemSettings.DataModel.ISettingsSearchContentFeatureControlMethods.IID, true) : null;
 
         /// <summary>
         /// No null check here, unlike CreateMarshaler; any null handling happens inside
         /// MarshalInspectable.
         /// </summary>
         public static unsafe global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsSearchContentManager obj)  => 
-            global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, new global::System.Guid(InterfaceIds.GetSettingsSearchContentManagerIid()), true);
+            global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.SystemSettings.DataModel.ISettingsSearchContentFeatureControlMethods.IID, true);
 
         /// <summary>
         /// A null reference becomes a zero pointer, so a missing manager reaches native code as
