@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using SystemSettings.DataModel;
+using SystemSettings.StandIn;
+using Windows.Foundation;
+using WinRT;
+using WinRT.Interop;
+using Xunit;
+using AbiSettingsEnvironmentChangedHandler = ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler;
+
+/// <summary>
+/// Managed implementations handed to native callers through the Do_Abi_ vtables, and called back
+/// through the projection's own RCW code (a real RCW: the in-process round trip would otherwise
+/// hand back the managed object itself).
+/// </summary>
+public class RoundTripTests
+{
+    private readonly SettingsStore _store = new();
+    private readonly SettingItem _item;
+
+    public RoundTripTests()
+    {
+        _item = _store.Add(new SettingItem("NightLight", SettingType.Boolean, false) { Description = "Night light", IsEnabled = false, IsSetByGroupPolicy = true });
+        SystemSettingsHost.Install(_store);
+    }
+
+    private static T Rcw<T>(T managed) where T : class
+    {
+        nint ptr = MarshalInterface<T>.FromManaged(managed);
+        return (T)(object)new SingleInterfaceOptimizedObject(typeof(T), ObjectReference<IUnknownVftbl>.Attach(ref ptr));
+    }
+
+    [Fact]
+    public void SettingItemCallsReachTheManagedItem()
+    {
+        var item = Rcw<ISettingItem>(_item);
+        Assert.IsNotType<SettingItem>(item);
+        Assert.Equal(("NightLight", SettingType.Boolean, "Night light"), (item.Id, item.Type, item.Description));
+        Assert.Equal((false, true, true, false), (item.IsEnabled, item.IsApplicable, item.IsSetByGroupPolicy, item.IsUpdating));
+
+        var changes = new List<string>();
+        TypedEventHandler<object, string> handler = (sender, name) => changes.Add(name);
+        item.SettingChanged += handler;
+        item.SetValue("Value", true);
+        item.SetProperty("Glyph", 42);
+        item.Invoke(null, new Rect(5, 6, 7, 8));
+        Assert.Equal((true, 42, new Rect(5, 6, 7, 8)), (item.GetValue("Value"), item.GetProperty("Glyph"), _item.LastInvokedAt));
+        item.SettingChanged -= handler;
+        item.SetValue("Value", false);
+        Assert.Equal(new[] { "Value" }, changes);
+
+        var item2 = Rcw<ISettingItem2>(_item);
+        item2.SetValueForUser("S-1-5-21-7", "Value", "mine");
+        Assert.Equal(("mine", false, false, "NightLight"), (item2.GetValueForUser("S-1-5-21-7", "Value"), item2.GetValueForUser("S-1-5-21-8", "Value"), item2.GetIsEnabledForUser("S-1-5-21-7"), item2.Id));
+
+        var telemetry = Rcw<ISettingItemTelemetry>(_item);
+        var session = Guid.NewGuid();
+        telemetry.SetPageSessionId(session);
+        Assert.Equal(session, telemetry.PageSessionId);
+    }
+
+    [Fact]
+    public void DatabaseAndEnvironmentCallsReachTheManagedImplementations()
+    {
+        new SettingsBroker().GetSettingsDatabase(out object managedDatabase);
+        Assert.Equal(SettingType.Boolean, Rcw((ISettingsDatabase)managedDatabase).GetSetting("NightLight").Type);
+        Assert.Equal("Night light", Rcw((ISettingsDatabaseForUser)managedDatabase).GetSettingForUser(null, "NightLight").Description);
+        Assert.Throws<ArgumentException>(() => Rcw((ISettingsDatabase)managedDatabase).GetSetting("NoSuchSetting"));
+
+        var managedEnvironment = (ISettingsEnvironmentDatabase)SettingsEnvironment.GetSettingsEnvironment();
+        var environment = Rcw(managedEnvironment);
+        environment.IsSettingApplicable("NightLight", out bool applicable);
+        environment.IsSettingAccessible("NightLight", out bool accessible);
+        Assert.Equal((true, false), (applicable, accessible));
+        var raised = new List<string>();
+        SettingsEnvironmentChangedHandler handler = (sender, name) => raised.Add(name);
+        environment.SettingsEnvironmentChanged += handler;
+        _item.IsApplicable = false;
+        environment.SettingsEnvironmentChanged -= handler;
+        _item.IsApplicable = true;
+        Assert.Equal(new[] { "NightLight" }, raised);
+    }
+
+    [Fact]
+    public void CallbackAndSearchCallsReachTheManagedImplementation()
+    {
+        var callbacks = new Callbacks();
+        Rcw<ISettingsAppNotification>(callbacks).OnSettingsAppSuspending();
+        Rcw<ISettingsAppNotification>(callbacks).OnSettingsAppResuming();
+        Rcw<IValueChangedCallback>(callbacks).OnValueChanged("Brightness");
+        Assert.Equal("{\"nested\":true}", Rcw<ISettingsSearchDatabase2>(callbacks).GetServiceDrivenSearchNestedData());
+        Assert.Equal("{\"nested\":false}", Rcw<ISettingsSearchDatabaseExtension>(callbacks).GetServiceDrivenSearchData(false));
+        Assert.Equal(ulong.MaxValue - 1, Rcw<ISettingsSearchDatabaseExtension>(callbacks).DatabaseRevision);
+        Assert.Same(callbacks, Rcw<ISettingsEnvironmentDatabaseStatics>(callbacks).GetSettingsEnvironment());
+        Assert.Null(Rcw<ISettingsEnvironmentDatabaseStatics>(callbacks).GetSettingsEnvironmentForUser(null));
+        Assert.Equal(new[] { "Suspending", "Resuming", "Brightness" }, callbacks.Calls);
+
+        (ISettingsEnvironmentDatabase Sender, string Name) invoked = default;
+        SettingsEnvironmentChangedHandler managed = (sender, name) => invoked = (sender, name);
+        nint ptr = AbiSettingsEnvironmentChangedHandler.FromManaged(managed);
+        var environment = (ISettingsEnvironmentDatabase)SettingsEnvironment.GetSettingsEnvironment();
+        AbiSettingsEnvironmentChangedHandler.CreateRcw(ptr)(environment, "Variable");
+        AbiSettingsEnvironmentChangedHandler.DisposeAbi(ptr);
+        Assert.Equal((environment, "Variable"), invoked);
+    }
+
+    [Fact]
+    public void RuntimeClassesCrossAndComeBackAndNullGivesZero()
+    {
+        var database = new SettingsDatabase();
+        nint ptr = ABI.SystemSettings.DataModel.SettingsDatabase.FromManaged(database);
+        Assert.Equal(database, ABI.SystemSettings.DataModel.SettingsDatabase.FromAbi(ptr));
+        ABI.SystemSettings.DataModel.SettingsDatabase.DisposeAbi(ptr);
+
+        var broker = new SettingsBroker();
+        ptr = ABI.SystemSettings.DataModel.SettingsBroker.FromManaged(broker);
+        Assert.Equal(broker, ABI.SystemSettings.DataModel.SettingsBroker.FromAbi(ptr));
+        ABI.SystemSettings.DataModel.SettingsBroker.DisposeAbi(ptr);
+
+        var environment = new SettingsEnvironmentDatabase();
+        ptr = ABI.SystemSettings.DataModel.SettingsEnvironmentDatabase.FromManaged(environment);
+        Assert.Equal(environment, ABI.SystemSettings.DataModel.SettingsEnvironmentDatabase.FromAbi(ptr));
+        ABI.SystemSettings.DataModel.SettingsEnvironmentDatabase.DisposeAbi(ptr);
+
+        Assert.Equal(0, ABI.SystemSettings.DataModel.SettingsDatabase.FromManaged(null));
+        Assert.Null(ABI.SystemSettings.DataModel.SettingsDatabase.FromAbi(0));
+        Assert.Equal(0, ABI.SystemSettings.DataModel.SettingsExtensionApp.FromManaged(null));
+        Assert.Null(ABI.SystemSettings.DataModel.SettingsExtensionApp.FromAbi(0));
+    }
+
+    private sealed class Callbacks : ISettingsAppNotification, IValueChangedCallback, ISettingsSearchDatabase2, ISettingsSearchDatabaseExtension, ISettingsEnvironmentDatabaseStatics
+    {
+        public List<string> Calls { get; } = new();
+        public void OnSettingsAppSuspending() => Calls.Add("Suspending");
+        public void OnSettingsAppResuming() => Calls.Add("Resuming");
+        public void OnValueChanged(string name) => Calls.Add(name);
+        public string GetServiceDrivenSearchNestedData() => "{\"nested\":true}";
+        public string GetServiceDrivenSearchData(bool nestedProperties) => $"{{\"nested\":{(nestedProperties ? "true" : "false")}}}";
+        public ulong DatabaseRevision => ulong.MaxValue - 1;
+        public object GetSettingsEnvironment() => this;
+        public object GetSettingsEnvironmentForUser(Windows.System.User user) => user;
+    }
+}
