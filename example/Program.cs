@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Brinevia.Client.Strings;
 using SystemSettings.DataModel;
 using SystemSettings.StandIn;
@@ -12,6 +13,11 @@ Console.WriteLine($"  {Resources.Menu_QuitBrinevia_Header}");
 var store = new SettingsStore();
 store.Add(new SettingItem("SystemSettings_Display_NightLight", SettingType.Boolean, false) { Description = "Night light" });
 var pointerSize = store.Add(new SettingItem("SystemSettings_Accessibility_PointerSize", SettingType.Range, 1) { Description = "Pointer size" });
+store.Search = new SearchContent(Path.Combine(Path.GetTempPath(), "brinevia-example-search.json"));
+store.Search.SetFeature("SearchHighlights", true);
+var colorApp = new ExtensionApp("Sample.ColorTool_1a2b3c!App", "Color Tool") { AssociatedPageUri = "ms-settings:colors", SettingCategory = "Personalization" };
+colorApp.Links.Add(new ExtensionAppLink(colorApp.Aumid, "Open palettes", "--palettes"));
+store.Extensions.Apps.Add(colorApp);
 SystemSettingsHost.Install(store);
 
 // As a caller would.
@@ -32,3 +38,10 @@ Console.WriteLine($"  pointer size applicable: {applicable}");
 
 new SettingsBroker().GetSettingsDatabase(out object brokered);
 Console.WriteLine($"  through the broker: {((ISettingsDatabase)brokered).GetSetting("SystemSettings_Accessibility_PointerSize").GetValue("Value")}");
+
+new SettingsSearchContentManager().GetIsSearchFeatureEnabled("SearchHighlights", out bool highlights);
+Console.WriteLine($"  search feature SearchHighlights enabled: {highlights}");
+foreach (var app in await new SettingsExtensibility().GetExtensionAppsForPageAsync(new[] { "ms-settings:colors" }))
+{
+    Console.WriteLine($"  extension app for ms-settings:colors: {app.DisplayName} ({app.Aumid}), links: {string.Join(", ", System.Linq.Enumerable.Select(app.AppLinks, link => link.DisplayName))}");
+}

@@ -107,20 +107,28 @@ public class RoundTripTests
     [Fact]
     public void RuntimeClassesCrossAndComeBackAndNullGivesZero()
     {
-        var database = new SettingsDatabase();
-        nint ptr = ABI.SystemSettings.DataModel.SettingsDatabase.FromManaged(database);
-        Assert.Equal(database, ABI.SystemSettings.DataModel.SettingsDatabase.FromAbi(ptr));
-        ABI.SystemSettings.DataModel.SettingsDatabase.DisposeAbi(ptr);
+        static void CrossesAndComesBack<T>(T instance, Func<T, nint> fromManaged, Func<nint, T> fromAbi, Action<nint> disposeAbi)
+        {
+            nint ptr = fromManaged(instance);
+            Assert.NotEqual(0, ptr);
+            Assert.Equal(instance, fromAbi(ptr));
+            disposeAbi(ptr);
+        }
 
-        var broker = new SettingsBroker();
-        ptr = ABI.SystemSettings.DataModel.SettingsBroker.FromManaged(broker);
-        Assert.Equal(broker, ABI.SystemSettings.DataModel.SettingsBroker.FromAbi(ptr));
-        ABI.SystemSettings.DataModel.SettingsBroker.DisposeAbi(ptr);
+        _store.Search = new SearchContent(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "unused-search.json"));
+        var app = new ExtensionApp("Sample.Tool!App", "Tool");
+        app.Links.Add(new ExtensionAppLink(app.Aumid, "Open", ""));
+        _store.Extensions.Apps.Add(app);
+        var extensibility = new SettingsExtensibility();
+        var projectedApp = extensibility.GetExtensionAppsAsync().AsTask().Result[0];
 
-        var environment = new SettingsEnvironmentDatabase();
-        ptr = ABI.SystemSettings.DataModel.SettingsEnvironmentDatabase.FromManaged(environment);
-        Assert.Equal(environment, ABI.SystemSettings.DataModel.SettingsEnvironmentDatabase.FromAbi(ptr));
-        ABI.SystemSettings.DataModel.SettingsEnvironmentDatabase.DisposeAbi(ptr);
+        CrossesAndComesBack(new SettingsDatabase(), ABI.SystemSettings.DataModel.SettingsDatabase.FromManaged, ABI.SystemSettings.DataModel.SettingsDatabase.FromAbi, ABI.SystemSettings.DataModel.SettingsDatabase.DisposeAbi);
+        CrossesAndComesBack(new SettingsBroker(), ABI.SystemSettings.DataModel.SettingsBroker.FromManaged, ABI.SystemSettings.DataModel.SettingsBroker.FromAbi, ABI.SystemSettings.DataModel.SettingsBroker.DisposeAbi);
+        CrossesAndComesBack(new SettingsEnvironmentDatabase(), ABI.SystemSettings.DataModel.SettingsEnvironmentDatabase.FromManaged, ABI.SystemSettings.DataModel.SettingsEnvironmentDatabase.FromAbi, ABI.SystemSettings.DataModel.SettingsEnvironmentDatabase.DisposeAbi);
+        CrossesAndComesBack(new SettingsSearchContentManager(), ABI.SystemSettings.DataModel.SettingsSearchContentManager.FromManaged, ABI.SystemSettings.DataModel.SettingsSearchContentManager.FromAbi, ABI.SystemSettings.DataModel.SettingsSearchContentManager.DisposeAbi);
+        CrossesAndComesBack(extensibility, ABI.SystemSettings.DataModel.SettingsExtensibility.FromManaged, ABI.SystemSettings.DataModel.SettingsExtensibility.FromAbi, ABI.SystemSettings.DataModel.SettingsExtensibility.DisposeAbi);
+        CrossesAndComesBack(projectedApp, ABI.SystemSettings.DataModel.SettingsExtensionApp.FromManaged, ABI.SystemSettings.DataModel.SettingsExtensionApp.FromAbi, ABI.SystemSettings.DataModel.SettingsExtensionApp.DisposeAbi);
+        CrossesAndComesBack(projectedApp.AppLinks[0], ABI.SystemSettings.DataModel.SettingsExtensionAppLink.FromManaged, ABI.SystemSettings.DataModel.SettingsExtensionAppLink.FromAbi, ABI.SystemSettings.DataModel.SettingsExtensionAppLink.DisposeAbi);
 
         Assert.Equal(0, ABI.SystemSettings.DataModel.SettingsDatabase.FromManaged(null));
         Assert.Null(ABI.SystemSettings.DataModel.SettingsDatabase.FromAbi(0));

@@ -22,6 +22,8 @@ namespace SystemSettings.StandIn
             ["SystemSettings.DataModel.SettingsEnvironmentDatabase"] = new EnvironmentFactory(() => new SettingsEnvironmentService(Store)),
             ["SystemSettings.DataModel.SettingsEnvironmentDatabaseServer"] = new Factory(() => new SettingsEnvironmentService(Store)),
             ["SystemSettings.DataModel.SettingsBroker"] = new Factory(() => new SettingsBrokerService(Store)),
+            ["SystemSettings.DataModel.SettingsSearchContentManager"] = new Factory(() => new SearchContentService(Store.Search)),
+            ["SystemSettings.DataModel.SettingsExtensibility"] = new Factory(() => new ExtensibilityService(Store.Extensions)),
         };
 
         /// <summary>
@@ -33,6 +35,8 @@ namespace SystemSettings.StandIn
         {
             Store = store;
             SettingsBrokerService.Register();
+            SearchContentService.Register();
+            ExtensibilityService.Register();
             ActivationFactory.ActivationHandler = (runtimeClassName, iid) =>
                 Factories.TryGetValue(runtimeClassName, out var factory) ? MarshalInspectable<object>.CreateMarshaler2(factory, iid).Detach() : IntPtr.Zero;
         }
@@ -85,11 +89,8 @@ namespace SystemSettings.StandIn
     /// The broker hands out settings databases over the store. Its interface is internal to the
     /// projection, so it goes out through a vtable of the stand-in's own.
     /// </summary>
-    internal sealed class SettingsBrokerService(SettingsStore store)
+    internal sealed unsafe class SettingsBrokerService(SettingsStore store)
     {
-        private static readonly Guid IID_ISettingsBroker = new("9EA57E26-C526-539F-8D82-89A7DC60F761");
-        private static bool _registered;
-
         public object GetSettingsDatabase() => new SettingsDatabaseService(store);
 
         /// <summary>
@@ -97,39 +98,14 @@ namespace SystemSettings.StandIn
         /// </summary>
         public object GetSystemSettingsDatabase() => new SettingsDatabaseService(store);
 
-        internal static unsafe void Register()
-        {
-            if (_registered) return;
-            _registered = true;
-            var vftbl = (IntPtr*)ComWrappersSupport.AllocateVtableMemory(typeof(SettingsBrokerService), sizeof(IInspectable.Vftbl) + sizeof(IntPtr) * 2);
-            *(IInspectable.Vftbl*)vftbl = IInspectable.Vftbl.AbiToProjectionVftable;
-            vftbl[6] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&Do_Abi_GetSettingsDatabase;
-            vftbl[7] = (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&Do_Abi_GetSystemSettingsDatabase;
-            ComWrappersSupport.RegisterComInterfaceEntries(typeof(SettingsBrokerService), new[]
-            {
-                new ComWrappers.ComInterfaceEntry { IID = IID.IID_IInspectable, Vtable = IInspectable.Vftbl.AbiToProjectionVftablePtr },
-                new ComWrappers.ComInterfaceEntry { IID = IID_ISettingsBroker, Vtable = (IntPtr)vftbl },
-            });
-        }
+        internal static void Register() => Vtables.Register(typeof(SettingsBrokerService), Vtables.Entry(Vtables.Iid("ISettingsBroker"),
+            (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&Do_Abi_GetSettingsDatabase,
+            (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&Do_Abi_GetSystemSettingsDatabase));
 
         [UnmanagedCallersOnly]
-        private static unsafe int Do_Abi_GetSettingsDatabase(IntPtr thisPtr, IntPtr* database) => Call(thisPtr, database, broker => broker.GetSettingsDatabase());
+        private static int Do_Abi_GetSettingsDatabase(IntPtr thisPtr, IntPtr* database) => Vtables.GetObject<SettingsBrokerService, object>(thisPtr, database, broker => broker.GetSettingsDatabase());
 
         [UnmanagedCallersOnly]
-        private static unsafe int Do_Abi_GetSystemSettingsDatabase(IntPtr thisPtr, IntPtr* database) => Call(thisPtr, database, broker => broker.GetSystemSettingsDatabase());
-
-        private static unsafe int Call(IntPtr thisPtr, IntPtr* result, Func<SettingsBrokerService, object> call)
-        {
-            *result = IntPtr.Zero;
-            try
-            {
-                *result = MarshalInspectable<object>.FromManaged(call(ComWrappersSupport.FindObject<SettingsBrokerService>(thisPtr)));
-                return 0;
-            }
-            catch (Exception e)
-            {
-                return e.HResult;
-            }
-        }
+        private static int Do_Abi_GetSystemSettingsDatabase(IntPtr thisPtr, IntPtr* database) => Vtables.GetObject<SettingsBrokerService, object>(thisPtr, database, broker => broker.GetSystemSettingsDatabase());
     }
 }

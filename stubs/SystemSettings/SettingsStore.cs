@@ -20,6 +20,16 @@ namespace SystemSettings.StandIn
         /// </summary>
         internal event Action<string> ApplicabilityChanged;
 
+        /// <summary>
+        /// What SettingsSearchContentManager serves.
+        /// </summary>
+        public SearchContent Search { get; set; }
+
+        /// <summary>
+        /// What SettingsExtensibility serves.
+        /// </summary>
+        public ExtensionCatalog Extensions { get; } = new();
+
         public SettingItem Add(SettingItem item)
         {
             _settings.Add(item.Id, item);
