@@ -8,17 +8,17 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingItem).GUID;
 
-        public static unsafe string get_Id(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 6);
+        public static string get_Id(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 6);
         public static unsafe global::SystemSettings.DataModel.SettingType get_Type(global::WinRT.IObjectReference _obj) => (global::SystemSettings.DataModel.SettingType)AbiCall.Get<int>(_obj, 7);
-        public static unsafe bool get_IsSetByGroupPolicy(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 8) != 0;
-        public static unsafe bool get_IsEnabled(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 9) != 0;
-        public static unsafe bool get_IsApplicable(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 10) != 0;
-        public static unsafe string get_Description(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 11);
-        public static unsafe bool get_IsUpdating(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 12) != 0;
-        public static object GetValue(global::WinRT.IObjectReference _obj, string name) => AbiCall.GetObject(_obj, 13, null, name);
-        public static void SetValue(global::WinRT.IObjectReference _obj, string name, object pValue) => AbiCall.SetObject(_obj, 14, null, name, pValue);
-        public static object GetProperty(global::WinRT.IObjectReference _obj, string name) => AbiCall.GetObject(_obj, 15, null, name);
-        public static void SetProperty(global::WinRT.IObjectReference _obj, string name, object pValue) => AbiCall.SetObject(_obj, 16, null, name, pValue);
+        public static bool get_IsSetByGroupPolicy(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 8) != 0;
+        public static bool get_IsEnabled(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 9) != 0;
+        public static bool get_IsApplicable(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 10) != 0;
+        public static string get_Description(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 11);
+        public static bool get_IsUpdating(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 12) != 0;
+        public static object GetValue(global::WinRT.IObjectReference _obj, string name) => AbiCall.GetObject(_obj, 13, name);
+        public static void SetValue(global::WinRT.IObjectReference _obj, string name, object pValue) => AbiCall.SetObject(_obj, 14, name, pValue);
+        public static object GetProperty(global::WinRT.IObjectReference _obj, string name) => AbiCall.GetObject(_obj, 15, name);
+        public static void SetProperty(global::WinRT.IObjectReference _obj, string name, object pValue) => AbiCall.SetObject(_obj, 16, name, pValue);
 
         public static unsafe void Invoke(global::WinRT.IObjectReference _obj, global::Windows.UI.Core.CoreWindow window, global::Windows.Foundation.Rect rect)
         {
@@ -65,8 +65,45 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingItem2).GUID;
 
-        public static object GetValueForUser(global::WinRT.IObjectReference _obj, string userSid, string name) => AbiCall.GetObject(_obj, 6, userSid, name);
-        public static void SetValueForUser(global::WinRT.IObjectReference _obj, string userSid, string name, object pValue) => AbiCall.SetObject(_obj, 7, userSid, name, pValue);
+        public static unsafe object GetValueForUser(global::WinRT.IObjectReference _obj, string userSid, string name)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            var __userSid = global::WinRT.MarshalString.CreateMarshaler(userSid);
+            var __name = global::WinRT.MarshalString.CreateMarshaler(name);
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__userSid), global::WinRT.MarshalString.GetAbi(__name), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__userSid);
+                global::WinRT.MarshalString.DisposeMarshaler(__name);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void SetValueForUser(global::WinRT.IObjectReference _obj, string userSid, string name, object pValue)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            var __userSid = global::WinRT.MarshalString.CreateMarshaler(userSid);
+            var __name = global::WinRT.MarshalString.CreateMarshaler(name);
+            global::WinRT.ObjectReferenceValue __value = default;
+            try
+            {
+                __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(pValue);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__userSid), global::WinRT.MarshalString.GetAbi(__name), global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__userSid);
+                global::WinRT.MarshalString.DisposeMarshaler(__name);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
 
         public static unsafe bool GetIsEnabledForUser(global::WinRT.IObjectReference _obj, string userSid)
         {
@@ -189,7 +226,7 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsEnvironmentDatabaseStatics).GUID;
 
-        public static unsafe object GetSettingsEnvironment(global::WinRT.IObjectReference _obj) => AbiCall.GetObject(_obj, 6);
+        public static object GetSettingsEnvironment(global::WinRT.IObjectReference _obj) => AbiCall.GetObject(_obj, 6);
 
         public static unsafe object GetSettingsEnvironmentForUser(global::WinRT.IObjectReference _obj, global::Windows.System.User user)
         {
@@ -245,7 +282,7 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.IValueChangedCallback).GUID;
 
-        public static void OnValueChanged(global::WinRT.IObjectReference _obj, string name) => AbiCall.SetObject(_obj, 6, null, name, null, false);
+        public static void OnValueChanged(global::WinRT.IObjectReference _obj, string name) => AbiCall.SetString(_obj, 6, name);
     }
 
     internal static class ISettingsBrokerMethods
@@ -285,7 +322,7 @@ namespace ABI.SystemSettings.DataModel
         public static global::Windows.Foundation.IAsyncOperation<bool> CheckIfInstalledExtensionAppsChangedAsync(global::WinRT.IObjectReference _obj) => AbiCall.GetInterface<global::Windows.Foundation.IAsyncOperation<bool>>(_obj, 9);
         public static global::Windows.Foundation.IAsyncAction SnapshotInstalledExtensionAppsAsync(global::WinRT.IObjectReference _obj) => AbiCall.GetInterface<global::Windows.Foundation.IAsyncAction>(_obj, 10);
         public static string get_Revision(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 11);
-        public static void set_Revision(global::WinRT.IObjectReference _obj, string value) => AbiCall.SetObject(_obj, 12, null, value, null, false);
+        public static void set_Revision(global::WinRT.IObjectReference _obj, string value) => AbiCall.SetString(_obj, 12, value);
     }
 
     internal static class ISettingsExtensionAppMethods
@@ -470,59 +507,62 @@ namespace ABI.SystemSettings.DataModel
         }
 
         /// <summary>
-        /// A getter of an inspectable object by name, with the user's SID first where the call is
-        /// per user (a null userSid means the call takes no SID).
+        /// A getter of an inspectable object by name.
         /// </summary>
-        public static object GetObject(global::WinRT.IObjectReference _obj, int slot, string userSid, string name)
+        public static object GetObject(global::WinRT.IObjectReference _obj, int slot, string name)
         {
             var ThisPtr = _obj.ThisPtr;
             nint __retval = default;
-            var __userSid = global::WinRT.MarshalString.CreateMarshaler(userSid);
             var __name = global::WinRT.MarshalString.CreateMarshaler(name);
             try
             {
-                int hr = userSid is null
-                    ? (*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[slot](ThisPtr, global::WinRT.MarshalString.GetAbi(__name), &__retval)
-                    : (*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[slot](ThisPtr, global::WinRT.MarshalString.GetAbi(__userSid), global::WinRT.MarshalString.GetAbi(__name), &__retval);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(hr);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[slot](ThisPtr, global::WinRT.MarshalString.GetAbi(__name), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
             }
             finally
             {
-                global::WinRT.MarshalString.DisposeMarshaler(__userSid);
                 global::WinRT.MarshalString.DisposeMarshaler(__name);
                 global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
             }
         }
 
         /// <summary>
-        /// A setter by name: with the user's SID first where the call is per user, and with an
-        /// inspectable value after the name unless hasValue is false.
+        /// A setter of an inspectable object by name.
         /// </summary>
-        public static void SetObject(global::WinRT.IObjectReference _obj, int slot, string userSid, string name, object value, bool hasValue = true)
+        public static void SetObject(global::WinRT.IObjectReference _obj, int slot, string name, object value)
         {
             var ThisPtr = _obj.ThisPtr;
-            var __userSid = global::WinRT.MarshalString.CreateMarshaler(userSid);
             var __name = global::WinRT.MarshalString.CreateMarshaler(name);
             global::WinRT.ObjectReferenceValue __value = default;
             try
             {
                 __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(value);
-                nint __abiName = global::WinRT.MarshalString.GetAbi(__name), __abiValue = global::WinRT.MarshalInspectable<object>.GetAbi(__value);
-                int hr = !hasValue
-                    ? (*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[slot](ThisPtr, __abiName)
-                    : userSid is null
-                        ? (*(delegate* unmanaged[Stdcall]<nint, nint, nint, int>**)ThisPtr)[slot](ThisPtr, __abiName, __abiValue)
-                        : (*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>**)ThisPtr)[slot](ThisPtr, global::WinRT.MarshalString.GetAbi(__userSid), __abiName, __abiValue);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR(hr);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, int>**)ThisPtr)[slot](ThisPtr, global::WinRT.MarshalString.GetAbi(__name), global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
-                global::WinRT.MarshalString.DisposeMarshaler(__userSid);
                 global::WinRT.MarshalString.DisposeMarshaler(__name);
                 global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+            }
+        }
+
+        /// <summary>
+        /// A method that takes one string and answers nothing.
+        /// </summary>
+        public static void SetString(global::WinRT.IObjectReference _obj, int slot, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            var __value = global::WinRT.MarshalString.CreateMarshaler(value);
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[slot](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
             }
         }
     }
