@@ -27,7 +27,7 @@ public class RoundTripTests
     private static T Rcw<T>(T managed) where T : class
     {
         nint ptr = MarshalInterface<T>.FromManaged(managed);
-        return (T)(object)new SingleInterfaceOptimizedObject(typeof(T), ObjectReference<IUnknownVftbl>.Attach(ref ptr));
+        return (T)(object)new SingleInterfaceOptimizedObject(typeof(T), ObjectReference<IUnknownVftbl>.Attach(ref ptr, typeof(T).GUID));
     }
 
     [Fact]
@@ -105,7 +105,7 @@ public class RoundTripTests
     }
 
     [Fact]
-    public void RuntimeClassesCrossAndComeBackAndNullGivesZero()
+    public async System.Threading.Tasks.Task RuntimeClassesCrossAndComeBackAndNullGivesZero()
     {
         static void CrossesAndComesBack<T>(T instance, Func<T, nint> fromManaged, Func<nint, T> fromAbi, Action<nint> disposeAbi)
         {
@@ -120,7 +120,7 @@ public class RoundTripTests
         app.Links.Add(new ExtensionAppLink(app.Aumid, "Open", ""));
         _store.Extensions.Apps.Add(app);
         var extensibility = new SettingsExtensibility();
-        var projectedApp = extensibility.GetExtensionAppsAsync().AsTask().Result[0];
+        var projectedApp = (await extensibility.GetExtensionAppsAsync())[0];
 
         CrossesAndComesBack(new SettingsDatabase(), ABI.SystemSettings.DataModel.SettingsDatabase.FromManaged, ABI.SystemSettings.DataModel.SettingsDatabase.FromAbi, ABI.SystemSettings.DataModel.SettingsDatabase.DisposeAbi);
         CrossesAndComesBack(new SettingsBroker(), ABI.SystemSettings.DataModel.SettingsBroker.FromManaged, ABI.SystemSettings.DataModel.SettingsBroker.FromAbi, ABI.SystemSettings.DataModel.SettingsBroker.DisposeAbi);
