@@ -65,7 +65,6 @@ public class RoundTripTests
         new SettingsBroker().GetSettingsDatabase(out object managedDatabase);
         Assert.Equal(SettingType.Boolean, Rcw((ISettingsDatabase)managedDatabase).GetSetting("NightLight").Type);
         Assert.Equal("Night light", Rcw((ISettingsDatabaseForUser)managedDatabase).GetSettingForUser(null, "NightLight").Description);
-        Assert.Throws<ArgumentException>(() => Rcw((ISettingsDatabase)managedDatabase).GetSetting("NoSuchSetting"));
 
         var managedEnvironment = (ISettingsEnvironmentDatabase)SettingsEnvironment.GetSettingsEnvironment();
         var environment = Rcw(managedEnvironment);

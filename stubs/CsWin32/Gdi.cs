@@ -1,27 +1,20 @@
 // Stands in for the CsWin32 generator's (Microsoft.Windows.CsWin32) output, which the package registry here does not serve.
 #pragma warning disable CS0649 // Fields are filled in by native code, never by managed code here.
-using System;
 using System.Runtime.InteropServices;
 using Windows.Win32.Foundation;
 
 namespace Windows.Win32.Graphics.Gdi
 {
-    internal readonly partial struct HDC : IEquatable<HDC>
+    internal readonly partial struct HDC
     {
         internal readonly nint Value;
         internal HDC(nint value) => this.Value = value;
-        public bool Equals(HDC other) => this.Value == other.Value;
-        public override bool Equals(object obj) => obj is HDC other && this.Equals(other);
-        public override int GetHashCode() => this.Value.GetHashCode();
     }
 
-    internal readonly partial struct HMONITOR : IEquatable<HMONITOR>
+    internal readonly partial struct HMONITOR
     {
         internal readonly nint Value;
         internal HMONITOR(nint value) => this.Value = value;
-        public bool Equals(HMONITOR other) => this.Value == other.Value;
-        public override bool Equals(object obj) => obj is HMONITOR other && this.Equals(other);
-        public override int GetHashCode() => this.Value.GetHashCode();
     }
 
     internal enum ENUM_DISPLAY_SETTINGS_MODE : uint

@@ -1,17 +1,13 @@
 // Stands in for the CsWin32 generator's (Microsoft.Windows.CsWin32) output, which the package registry here does not serve.
-using System;
 
 namespace Windows.Win32.System.Registry
 {
-    internal readonly partial struct HKEY : IEquatable<HKEY>
+    internal readonly partial struct HKEY
     {
         internal readonly nint Value;
         internal HKEY(nint value) => this.Value = value;
         public static implicit operator nint(HKEY value) => value.Value;
         public static explicit operator HKEY(nint value) => new HKEY(value);
-        public bool Equals(HKEY other) => this.Value == other.Value;
-        public override bool Equals(object obj) => obj is HKEY other && this.Equals(other);
-        public override int GetHashCode() => this.Value.GetHashCode();
     }
 
     internal enum REG_NOTIFY_FILTER : uint

@@ -61,7 +61,7 @@ namespace SystemSettings.StandIn
 
     /// <summary>
     /// The search database file, as a StorageFile: of it the stand-in serves what callers read,
-    /// its name and path (IStorageItem); every other member answers E_NOTIMPL.
+    /// its path (IStorageItem.Path); every other member answers E_NOTIMPL.
     /// </summary>
     [WinRTRuntimeClassName("Windows.Storage.StorageFile")]
     internal sealed unsafe class SearchDatabaseFile
@@ -74,15 +74,12 @@ namespace SystemSettings.StandIn
             Vtables.Register(typeof(SearchDatabaseFile),
                 Vtables.Entry(typeof(IStorageFile).GUID, Enumerable.Repeat(notImplemented, 12).ToArray()),
                 Vtables.Entry(typeof(IStorageItem).GUID, notImplemented, notImplemented, notImplemented, notImplemented, notImplemented,
-                    (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetName,
+                    notImplemented,
                     (IntPtr)(delegate* unmanaged<IntPtr, IntPtr*, int>)&GetPath,
                     notImplemented, notImplemented, notImplemented));
         }
 
         public SearchDatabaseFile(string path) => _path = path;
-
-        [UnmanagedCallersOnly]
-        private static int GetName(IntPtr thisPtr, IntPtr* name) => Vtables.GetString<SearchDatabaseFile>(thisPtr, name, f => System.IO.Path.GetFileName(f._path));
 
         [UnmanagedCallersOnly]
         private static int GetPath(IntPtr thisPtr, IntPtr* path) => Vtables.GetString<SearchDatabaseFile>(thisPtr, path, f => f._path);

@@ -8,17 +8,158 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingItem).GUID;
 
-        public static string get_Id(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 6);
-        public static unsafe global::SystemSettings.DataModel.SettingType get_Type(global::WinRT.IObjectReference _obj) => (global::SystemSettings.DataModel.SettingType)AbiCall.Get<int>(_obj, 7);
-        public static bool get_IsSetByGroupPolicy(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 8) != 0;
-        public static bool get_IsEnabled(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 9) != 0;
-        public static bool get_IsApplicable(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 10) != 0;
-        public static string get_Description(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 11);
-        public static bool get_IsUpdating(global::WinRT.IObjectReference _obj) => AbiCall.Get<byte>(_obj, 12) != 0;
-        public static object GetValue(global::WinRT.IObjectReference _obj, string name) => AbiCall.GetObject(_obj, 13, name);
-        public static void SetValue(global::WinRT.IObjectReference _obj, string name, object pValue) => AbiCall.SetObject(_obj, 14, name, pValue);
-        public static object GetProperty(global::WinRT.IObjectReference _obj, string name) => AbiCall.GetObject(_obj, 15, name);
-        public static void SetProperty(global::WinRT.IObjectReference _obj, string name, object pValue) => AbiCall.SetObject(_obj, 16, name, pValue);
+        public static unsafe string get_Id(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::SystemSettings.DataModel.SettingType get_Type(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::SystemSettings.DataModel.SettingType __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::SystemSettings.DataModel.SettingType*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        public static unsafe bool get_IsSetByGroupPolicy(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe bool get_IsEnabled(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe bool get_IsApplicable(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe string get_Description(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe bool get_IsUpdating(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+        }
+
+        public static unsafe object GetValue(global::WinRT.IObjectReference _obj, string name)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            global::WinRT.MarshalString __name = null;
+            try
+            {
+                __name = global::WinRT.MarshalString.CreateMarshaler(name);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalString.GetAbi(__name), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__name);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void SetValue(global::WinRT.IObjectReference _obj, string name, object pValue)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __name = null;
+            global::WinRT.ObjectReferenceValue __pValue = default;
+            try
+            {
+                __name = global::WinRT.MarshalString.CreateMarshaler(name);
+                __pValue = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(pValue);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, int>**)ThisPtr)[14](ThisPtr, global::WinRT.MarshalString.GetAbi(__name), global::WinRT.MarshalInspectable<object>.GetAbi(__pValue)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__name);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__pValue);
+            }
+        }
+
+        public static unsafe object GetProperty(global::WinRT.IObjectReference _obj, string name)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            global::WinRT.MarshalString __name = null;
+            try
+            {
+                __name = global::WinRT.MarshalString.CreateMarshaler(name);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[15](ThisPtr, global::WinRT.MarshalString.GetAbi(__name), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__name);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void SetProperty(global::WinRT.IObjectReference _obj, string name, object pValue)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __name = null;
+            global::WinRT.ObjectReferenceValue __pValue = default;
+            try
+            {
+                __name = global::WinRT.MarshalString.CreateMarshaler(name);
+                __pValue = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(pValue);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, int>**)ThisPtr)[16](ThisPtr, global::WinRT.MarshalString.GetAbi(__name), global::WinRT.MarshalInspectable<object>.GetAbi(__pValue)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__name);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__pValue);
+            }
+        }
 
         public static unsafe void Invoke(global::WinRT.IObjectReference _obj, global::Windows.UI.Core.CoreWindow window, global::Windows.Foundation.Rect rect)
         {
@@ -69,10 +210,12 @@ namespace ABI.SystemSettings.DataModel
         {
             var ThisPtr = _obj.ThisPtr;
             nint __retval = default;
-            var __userSid = global::WinRT.MarshalString.CreateMarshaler(userSid);
-            var __name = global::WinRT.MarshalString.CreateMarshaler(name);
+            global::WinRT.MarshalString __userSid = null;
+            global::WinRT.MarshalString __name = null;
             try
             {
+                __userSid = global::WinRT.MarshalString.CreateMarshaler(userSid);
+                __name = global::WinRT.MarshalString.CreateMarshaler(name);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__userSid), global::WinRT.MarshalString.GetAbi(__name), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
@@ -88,20 +231,22 @@ namespace ABI.SystemSettings.DataModel
         public static unsafe void SetValueForUser(global::WinRT.IObjectReference _obj, string userSid, string name, object pValue)
         {
             var ThisPtr = _obj.ThisPtr;
-            var __userSid = global::WinRT.MarshalString.CreateMarshaler(userSid);
-            var __name = global::WinRT.MarshalString.CreateMarshaler(name);
-            global::WinRT.ObjectReferenceValue __value = default;
+            global::WinRT.MarshalString __userSid = null;
+            global::WinRT.MarshalString __name = null;
+            global::WinRT.ObjectReferenceValue __pValue = default;
             try
             {
-                __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(pValue);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__userSid), global::WinRT.MarshalString.GetAbi(__name), global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                __userSid = global::WinRT.MarshalString.CreateMarshaler(userSid);
+                __name = global::WinRT.MarshalString.CreateMarshaler(name);
+                __pValue = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(pValue);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__userSid), global::WinRT.MarshalString.GetAbi(__name), global::WinRT.MarshalInspectable<object>.GetAbi(__pValue)));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
             {
                 global::WinRT.MarshalString.DisposeMarshaler(__userSid);
                 global::WinRT.MarshalString.DisposeMarshaler(__name);
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__pValue);
             }
         }
 
@@ -109,9 +254,10 @@ namespace ABI.SystemSettings.DataModel
         {
             var ThisPtr = _obj.ThisPtr;
             byte __retval = default;
-            var __userSid = global::WinRT.MarshalString.CreateMarshaler(userSid);
+            global::WinRT.MarshalString __userSid = null;
             try
             {
+                __userSid = global::WinRT.MarshalString.CreateMarshaler(userSid);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(__userSid), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return __retval != 0;
@@ -127,7 +273,14 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingItemTelemetry).GUID;
 
-        public static global::System.Guid get_PageSessionId(global::WinRT.IObjectReference _obj) => AbiCall.Get<global::System.Guid>(_obj, 6);
+        public static unsafe global::System.Guid get_PageSessionId(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::System.Guid __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Guid*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
 
         public static unsafe void SetPageSessionId(global::WinRT.IObjectReference _obj, global::System.Guid pageContext)
         {
@@ -141,8 +294,19 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsAppNotification).GUID;
 
-        public static void OnSettingsAppSuspending(global::WinRT.IObjectReference _obj) => AbiCall.Call(_obj, 6);
-        public static void OnSettingsAppResuming(global::WinRT.IObjectReference _obj) => AbiCall.Call(_obj, 7);
+        public static unsafe void OnSettingsAppSuspending(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe void OnSettingsAppResuming(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[7](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
     }
 
     public static class ISettingsDatabaseMethods
@@ -153,9 +317,10 @@ namespace ABI.SystemSettings.DataModel
         {
             var ThisPtr = _obj.ThisPtr;
             nint __retval = default;
-            var __id = global::WinRT.MarshalString.CreateMarshaler(id);
+            global::WinRT.MarshalString __id = null;
             try
             {
+                __id = global::WinRT.MarshalString.CreateMarshaler(id);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__id), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingItem>.FromAbi(__retval);
@@ -177,10 +342,11 @@ namespace ABI.SystemSettings.DataModel
             var ThisPtr = _obj.ThisPtr;
             nint __retval = default;
             global::WinRT.ObjectReferenceValue __user = default;
-            var __id = global::WinRT.MarshalString.CreateMarshaler(id);
+            global::WinRT.MarshalString __id = null;
             try
             {
                 __user = global::ABI.Windows.System.User.CreateMarshaler2(user);
+                __id = global::WinRT.MarshalString.CreateMarshaler(id);
                 global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__user), global::WinRT.MarshalString.GetAbi(__id), &__retval));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingItem>.FromAbi(__retval);
@@ -198,10 +364,77 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsEnvironmentDatabase).GUID;
 
-        public static void IsSettingApplicable(global::WinRT.IObjectReference _obj, string id, out bool pValue) => pValue = AbiCall.GetBool(_obj, 6, id);
-        public static void IsSettingAccessible(global::WinRT.IObjectReference _obj, string id, out bool pValue) => pValue = AbiCall.GetBool(_obj, 7, id);
-        public static void IsSettingTextDynamic(global::WinRT.IObjectReference _obj, string id, out bool pValue) => pValue = AbiCall.GetBool(_obj, 8, id);
-        public static void IsSettingGlyphDynamic(global::WinRT.IObjectReference _obj, string id, out bool pValue) => pValue = AbiCall.GetBool(_obj, 9, id);
+        public static unsafe void IsSettingApplicable(global::WinRT.IObjectReference _obj, string id, out bool pValue)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.MarshalString __id = null;
+            try
+            {
+                __id = global::WinRT.MarshalString.CreateMarshaler(id);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, byte*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__id), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                pValue = __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__id);
+            }
+        }
+
+        public static unsafe void IsSettingAccessible(global::WinRT.IObjectReference _obj, string id, out bool pValue)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.MarshalString __id = null;
+            try
+            {
+                __id = global::WinRT.MarshalString.CreateMarshaler(id);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, byte*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__id), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                pValue = __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__id);
+            }
+        }
+
+        public static unsafe void IsSettingTextDynamic(global::WinRT.IObjectReference _obj, string id, out bool pValue)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.MarshalString __id = null;
+            try
+            {
+                __id = global::WinRT.MarshalString.CreateMarshaler(id);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, byte*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(__id), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                pValue = __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__id);
+            }
+        }
+
+        public static unsafe void IsSettingGlyphDynamic(global::WinRT.IObjectReference _obj, string id, out bool pValue)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.MarshalString __id = null;
+            try
+            {
+                __id = global::WinRT.MarshalString.CreateMarshaler(id);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, byte*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalString.GetAbi(__id), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                pValue = __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__id);
+            }
+        }
 
         internal static global::WinRT.EventSource<global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler> CreateSettingsEnvironmentChangedEventSource(global::WinRT.IObjectReference _obj) => new SettingsEnvironmentChangedEventSource(_obj);
 
@@ -226,7 +459,21 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsEnvironmentDatabaseStatics).GUID;
 
-        public static object GetSettingsEnvironment(global::WinRT.IObjectReference _obj) => AbiCall.GetObject(_obj, 6);
+        public static unsafe object GetSettingsEnvironment(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
 
         public static unsafe object GetSettingsEnvironmentForUser(global::WinRT.IObjectReference _obj, global::Windows.System.User user)
         {
@@ -252,14 +499,35 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsSearchDatabase2).GUID;
 
-        public static string GetServiceDrivenSearchNestedData(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 6);
+        public static unsafe string GetServiceDrivenSearchNestedData(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     public static class ISettingsSearchDatabaseExtensionMethods
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsSearchDatabaseExtension).GUID;
 
-        public static ulong get_DatabaseRevision(global::WinRT.IObjectReference _obj) => AbiCall.Get<ulong>(_obj, 6);
+        public static unsafe ulong get_DatabaseRevision(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, ulong*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
 
         public static unsafe string GetServiceDrivenSearchData(global::WinRT.IObjectReference _obj, bool nestedProperties)
         {
@@ -282,29 +550,101 @@ namespace ABI.SystemSettings.DataModel
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.IValueChangedCallback).GUID;
 
-        public static void OnValueChanged(global::WinRT.IObjectReference _obj, string name) => AbiCall.SetString(_obj, 6, name);
+        public static unsafe void OnValueChanged(global::WinRT.IObjectReference _obj, string name)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __name = null;
+            try
+            {
+                __name = global::WinRT.MarshalString.CreateMarshaler(name);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__name)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__name);
+            }
+        }
     }
 
     internal static class ISettingsBrokerMethods
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsBroker).GUID;
 
-        public static void GetSettingsDatabase(global::WinRT.IObjectReference _obj, out object ppSettingsDatabase) => ppSettingsDatabase = AbiCall.GetObject(_obj, 6);
-        public static void GetSystemSettingsDatabase(global::WinRT.IObjectReference _obj, out object ppSettingsDatabase) => ppSettingsDatabase = AbiCall.GetObject(_obj, 7);
+        public static unsafe void GetSettingsDatabase(global::WinRT.IObjectReference _obj, out object ppSettingsDatabase)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                ppSettingsDatabase = global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void GetSystemSettingsDatabase(global::WinRT.IObjectReference _obj, out object ppSettingsDatabase)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                ppSettingsDatabase = global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static class ISettingsExtensibilityMethods
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsExtensibility).GUID;
 
-        public static global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionApp>> GetExtensionAppsAsync(global::WinRT.IObjectReference _obj) => AbiCall.GetInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionApp>>>(_obj, 6);
-        public static global::Windows.Foundation.IAsyncOperation<bool> AnyInstalledCategoryAppsAsync(global::WinRT.IObjectReference _obj) => AbiCall.GetInterface<global::Windows.Foundation.IAsyncOperation<bool>>(_obj, 7);
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionApp>> GetExtensionAppsAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionApp>>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionApp>>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> AnyInstalledCategoryAppsAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.DisposeAbi(__retval);
+            }
+        }
 
         public static unsafe global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionApp>> GetExtensionAppsForPageAsync(global::WinRT.IObjectReference _obj, global::System.Collections.Generic.IEnumerable<string> pageUris)
         {
             var ThisPtr = _obj.ThisPtr;
             nint __retval = default;
-            global::WinRT.IObjectReference __pageUris = default;
+            global::WinRT.IObjectReference __pageUris = null;
             try
             {
                 __pageUris = global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.CreateMarshaler(pageUris);
@@ -315,55 +655,337 @@ namespace ABI.SystemSettings.DataModel
             finally
             {
                 global::WinRT.MarshalInterface<global::System.Collections.Generic.IEnumerable<string>>.DisposeMarshaler(__pageUris);
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionApp>>>.DisposeAbi(__retval);
             }
         }
 
-        public static global::Windows.Foundation.IAsyncOperation<bool> CheckIfInstalledExtensionAppsChangedAsync(global::WinRT.IObjectReference _obj) => AbiCall.GetInterface<global::Windows.Foundation.IAsyncOperation<bool>>(_obj, 9);
-        public static global::Windows.Foundation.IAsyncAction SnapshotInstalledExtensionAppsAsync(global::WinRT.IObjectReference _obj) => AbiCall.GetInterface<global::Windows.Foundation.IAsyncAction>(_obj, 10);
-        public static string get_Revision(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 11);
-        public static void set_Revision(global::WinRT.IObjectReference _obj, string value) => AbiCall.SetString(_obj, 12, value);
+        public static unsafe global::Windows.Foundation.IAsyncOperation<bool> CheckIfInstalledExtensionAppsChangedAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<bool>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::Windows.Foundation.IAsyncAction SnapshotInstalledExtensionAppsAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncAction>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_Revision(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe void set_Revision(global::WinRT.IObjectReference _obj, string value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __value = null;
+            try
+            {
+                __value = global::WinRT.MarshalString.CreateMarshaler(value);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[12](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__value);
+            }
+        }
     }
 
     internal static class ISettingsExtensionAppMethods
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsExtensionApp).GUID;
 
-        public static global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionAppLink> get_AppLinks(global::WinRT.IObjectReference _obj) => AbiCall.GetInterface<global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionAppLink>>(_obj, 6);
-        public static string get_AssociatedPageUri(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 7);
-        public static string get_Aumid(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 8);
-        public static string get_DisplayName(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 9);
-        public static global::System.Collections.Generic.IReadOnlyList<string> get_SearchTerms(global::WinRT.IObjectReference _obj) => AbiCall.GetInterface<global::System.Collections.Generic.IReadOnlyList<string>>(_obj, 10);
-        public static string get_SettingCategory(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 11);
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionAppLink> get_AppLinks(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionAppLink>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<global::SystemSettings.DataModel.SettingsExtensionAppLink>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_AssociatedPageUri(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_Aumid(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_DisplayName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe global::System.Collections.Generic.IReadOnlyList<string> get_SearchTerms(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<string>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyList<string>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_SettingCategory(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[11](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static class ISettingsExtensionAppLinkMethods
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsExtensionAppLink).GUID;
 
-        public static void ActivateApp(global::WinRT.IObjectReference _obj) => AbiCall.Call(_obj, 6);
-        public static string get_ActivationParameters(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 7);
-        public static string get_Aumid(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 8);
-        public static string get_DisplayName(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 9);
+        public static unsafe void ActivateApp(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[6](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+        }
+
+        public static unsafe string get_ActivationParameters(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_Aumid(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_DisplayName(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
     }
 
     internal static class ISettingsSearchContentFeatureControlMethods
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsSearchContentFeatureControl).GUID;
 
-        public static void GetIsSearchFeatureEnabled(global::WinRT.IObjectReference _obj, string featureId, out bool value) => value = AbiCall.GetBool(_obj, 6, featureId);
-        public static uint get_FeatureStateDigest(global::WinRT.IObjectReference _obj) => AbiCall.Get<uint>(_obj, 7);
-        public static uint get_FeatureStateRevision(global::WinRT.IObjectReference _obj) => AbiCall.Get<uint>(_obj, 8);
+        public static unsafe void GetIsSearchFeatureEnabled(global::WinRT.IObjectReference _obj, string featureId, out bool value)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.MarshalString __featureId = null;
+            try
+            {
+                __featureId = global::WinRT.MarshalString.CreateMarshaler(featureId);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, byte*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__featureId), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                value = __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__featureId);
+            }
+        }
+
+        public static unsafe uint get_FeatureStateDigest(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, uint*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
+
+        public static unsafe uint get_FeatureStateRevision(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, uint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     internal static class ISettingsSearchDatabaseMethods
     {
         public static readonly global::System.Guid IID = typeof(global::SystemSettings.DataModel.ISettingsSearchDatabase).GUID;
 
-        public static global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> GetSearchDatabaseAsync(global::WinRT.IObjectReference _obj) => AbiCall.GetInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile>>(_obj, 6);
-        public static string GetServiceDrivenSearchData(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 7);
-        public static string get_DatabasePath(global::WinRT.IObjectReference _obj) => AbiCall.GetString(_obj, 8);
-        public static ulong get_DatabaseRevision(global::WinRT.IObjectReference _obj) => AbiCall.Get<ulong>(_obj, 9);
+        public static unsafe global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile> GetSearchDatabaseAsync(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile>>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Windows.Foundation.IAsyncOperation<global::Windows.Storage.StorageFile>>.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string GetServiceDrivenSearchData(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe string get_DatabasePath(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalString.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeAbi(__retval);
+            }
+        }
+
+        public static unsafe ulong get_DatabaseRevision(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            ulong __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, ulong*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+        }
     }
 
     public static partial class SettingsEnvironmentChangedHandler
@@ -401,168 +1023,6 @@ namespace ABI.SystemSettings.DataModel
                     global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__sender);
                     global::WinRT.MarshalString.DisposeMarshaler(__variableName);
                 }
-            }
-        }
-    }
-
-    /// <summary>
-    /// The call shapes that the methods above share.
-    /// </summary>
-    internal static unsafe class AbiCall
-    {
-        /// <summary>
-        /// A method with no arguments and no result.
-        /// </summary>
-        public static void Call(global::WinRT.IObjectReference _obj, int slot)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[slot](ThisPtr));
-            global::System.GC.KeepAlive(_obj);
-        }
-
-        /// <summary>
-        /// A getter of a blittable value (a WinRT bool is one byte).
-        /// </summary>
-        public static T Get<T>(global::WinRT.IObjectReference _obj, int slot) where T : unmanaged
-        {
-            var ThisPtr = _obj.ThisPtr;
-            T __retval = default;
-            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, void*, int>**)ThisPtr)[slot](ThisPtr, &__retval));
-            global::System.GC.KeepAlive(_obj);
-            return __retval;
-        }
-
-        /// <summary>
-        /// A method that takes a string and answers a bool.
-        /// </summary>
-        public static bool GetBool(global::WinRT.IObjectReference _obj, int slot, string arg)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            byte __retval = default;
-            var __arg = global::WinRT.MarshalString.CreateMarshaler(arg);
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, byte*, int>**)ThisPtr)[slot](ThisPtr, global::WinRT.MarshalString.GetAbi(__arg), &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return __retval != 0;
-            }
-            finally
-            {
-                global::WinRT.MarshalString.DisposeMarshaler(__arg);
-            }
-        }
-
-        public static string GetString(global::WinRT.IObjectReference _obj, int slot)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            nint __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[slot](ThisPtr, &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::WinRT.MarshalString.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalString.DisposeAbi(__retval);
-            }
-        }
-
-        /// <summary>
-        /// A getter of an interface, or of a runtime class, that T projects.
-        /// </summary>
-        public static T GetInterface<T>(global::WinRT.IObjectReference _obj, int slot)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            nint __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[slot](ThisPtr, &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::WinRT.MarshalInterface<T>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        /// <summary>
-        /// A getter of an inspectable object, with no argument.
-        /// </summary>
-        public static object GetObject(global::WinRT.IObjectReference _obj, int slot)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            nint __retval = default;
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[slot](ThisPtr, &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        /// <summary>
-        /// A getter of an inspectable object by name.
-        /// </summary>
-        public static object GetObject(global::WinRT.IObjectReference _obj, int slot, string name)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            nint __retval = default;
-            var __name = global::WinRT.MarshalString.CreateMarshaler(name);
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[slot](ThisPtr, global::WinRT.MarshalString.GetAbi(__name), &__retval));
-                global::System.GC.KeepAlive(_obj);
-                return global::WinRT.MarshalInspectable<object>.FromAbi(__retval);
-            }
-            finally
-            {
-                global::WinRT.MarshalString.DisposeMarshaler(__name);
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
-            }
-        }
-
-        /// <summary>
-        /// A setter of an inspectable object by name.
-        /// </summary>
-        public static void SetObject(global::WinRT.IObjectReference _obj, int slot, string name, object value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            var __name = global::WinRT.MarshalString.CreateMarshaler(name);
-            global::WinRT.ObjectReferenceValue __value = default;
-            try
-            {
-                __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(value);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, int>**)ThisPtr)[slot](ThisPtr, global::WinRT.MarshalString.GetAbi(__name), global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
-                global::System.GC.KeepAlive(_obj);
-            }
-            finally
-            {
-                global::WinRT.MarshalString.DisposeMarshaler(__name);
-                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
-            }
-        }
-
-        /// <summary>
-        /// A method that takes one string and answers nothing.
-        /// </summary>
-        public static void SetString(global::WinRT.IObjectReference _obj, int slot, string value)
-        {
-            var ThisPtr = _obj.ThisPtr;
-            var __value = global::WinRT.MarshalString.CreateMarshaler(value);
-            try
-            {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[slot](ThisPtr, global::WinRT.MarshalString.GetAbi(__value)));
-                global::System.GC.KeepAlive(_obj);
-            }
-            finally
-            {
-                global::WinRT.MarshalString.DisposeMarshaler(__value);
             }
         }
     }
