@@ -6,10 +6,8 @@ namespace Windows.Win32.Foundation
     internal readonly partial struct BOOL
     {
         internal readonly int Value;
-        internal BOOL(int value) => this.Value = value;
         internal BOOL(bool value) => this.Value = value ? 1 : 0;
         public static implicit operator bool(BOOL value) => value.Value != 0;
-        public static implicit operator BOOL(bool value) => new BOOL(value);
     }
 
     internal readonly partial struct HANDLE
@@ -22,7 +20,6 @@ namespace Windows.Win32.Foundation
     internal readonly partial struct HINSTANCE
     {
         internal readonly nint Value;
-        internal HINSTANCE(nint value) => this.Value = value;
         public static implicit operator nint(HINSTANCE value) => value.Value;
     }
 
@@ -36,25 +33,21 @@ namespace Windows.Win32.Foundation
     internal readonly partial struct HWND
     {
         internal readonly nint Value;
-        internal HWND(nint value) => this.Value = value;
     }
 
     internal readonly partial struct HRESULT
     {
         internal readonly int Value;
-        internal HRESULT(int value) => this.Value = value;
     }
 
     internal readonly partial struct LPARAM
     {
         internal readonly nint Value;
-        internal LPARAM(nint value) => this.Value = value;
     }
 
     internal readonly partial struct WPARAM
     {
         internal readonly nuint Value;
-        internal WPARAM(nuint value) => this.Value = value;
     }
 
     internal unsafe readonly partial struct PCWSTR

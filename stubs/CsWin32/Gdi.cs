@@ -8,13 +8,11 @@ namespace Windows.Win32.Graphics.Gdi
     internal readonly partial struct HDC
     {
         internal readonly nint Value;
-        internal HDC(nint value) => this.Value = value;
     }
 
     internal readonly partial struct HMONITOR
     {
         internal readonly nint Value;
-        internal HMONITOR(nint value) => this.Value = value;
     }
 
     internal enum ENUM_DISPLAY_SETTINGS_MODE : uint
