@@ -61,7 +61,7 @@ namespace SystemSettings.DataModel
         /// Activates a new runtime instance through its activation factory, then narrows it to the
         /// default interface in the internal constructor.
         /// </summary>
-        public SettingsSearchContentManager() : this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<global::SystemSettings.DataModel.SettingsSearchContentManager>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public SettingsSearchContentManager() : this(global::WinRT.ActivationFactory<global::SystemSettings.DataModel.SettingsSearchContentManager>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             // Registers this wrapper against the native pointer so later marshalling of the same
             // pointer maps back to this object rather than creating a second wrapper.
@@ -78,7 +78,7 @@ namespace SystemSettings.DataModel
             {
                 return null;
             }
-            return (global::SystemSettings.DataModel.SettingsSearchContentManager)global::WinRT.MarshalInspectable<global::SystemSettings.DataModel.SettingsSearchContentManager>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::SystemSettings.DataModel.SettingsSearchContentManager>.FromAbi(thisPtr);
         }
         /// <summary>
         /// Fails if the object does not implement the feature-control interface, because every
@@ -143,7 +143,7 @@ namespace SystemSettings.DataModel
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
-            ppv = (global::System.IntPtr)0;
+            ppv = default;
             // IInspectable is left to the default runtime handling rather than answered from the
             // native object.
             if (IsOverridableInterface(iid) || global::WinRT.Interop.IID.IID_IInspectable == iid)

@@ -8,16 +8,15 @@ namespace ABI.SystemSettings.DataModel
     public struct SettingsEnvironment
     {
         /// <summary>
-        /// Null becomes a null reference. For any other object, the cast to
-        /// ISettingsEnvironmentDatabase throws InvalidCastException when that interface is not
-        /// implemented.
+        /// Null becomes a null reference. Any other object is marshaled as its
+        /// ISettingsEnvironmentDatabase interface.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsEnvironment obj) => obj is not null ? global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler((global::SystemSettings.DataModel.ISettingsEnvironmentDatabase)obj) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsEnvironment obj) => obj is not null ? global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler(obj) : null;
         /// <summary>
         /// Marshals through ISettingsEnvironmentDatabase under that interface's Guid, so native
         /// code receives the interface pointer and not a class-specific one.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsEnvironment obj) => global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler2((global::SystemSettings.DataModel.ISettingsEnvironmentDatabase)obj, typeof(global::SystemSettings.DataModel.ISettingsEnvironmentDatabase).GUID);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsEnvironment obj) => global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler2(obj, typeof(global::SystemSettings.DataModel.ISettingsEnvironmentDatabase).GUID);
         /// <summary>
         /// A null reference maps to IntPtr.Zero instead of throwing, which keeps null meaning "no
         /// object" across the boundary.
@@ -71,8 +70,8 @@ namespace ABI.SystemSettings.DataModel
         /// Null gives a null reference. Otherwise the managed delegate is exposed to native code
         /// under this type's Guid, dispatched through its Invoke method.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler((object)managedDelegate, typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler).GUID, unwrapObject: true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2((object)managedDelegate, typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler).GUID, unwrapObject: true);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler managedDelegate) => managedDelegate is not null ? global::WinRT.MarshalDelegate.CreateMarshaler(managedDelegate, typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler).GUID, unwrapObject: true) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler managedDelegate) => global::WinRT.MarshalDelegate.CreateMarshaler2(managedDelegate, typeof(global::ABI.SystemSettings.DataModel.SettingsEnvironmentChangedHandler).GUID, unwrapObject: true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => global::WinRT.MarshalInterfaceHelper<global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler>.GetAbi(value);
         /// <summary>
         /// Returns the managed delegate behind the native pointer, creating a wrapper when the
@@ -108,7 +107,7 @@ namespace ABI.SystemSettings.DataModel
                 // FindObject recovers that handler; sender is projected back as
                 // ISettingsEnvironmentDatabase and variableName as a managed string before the
                 // call.
-                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler>(thisPtr).Invoke((global::SystemSettings.DataModel.ISettingsEnvironmentDatabase)global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.FromAbi(sender), global::WinRT.MarshalString.FromAbi(variableName));
+                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.SettingsEnvironmentChangedHandler>(thisPtr).Invoke(global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.FromAbi(sender), global::WinRT.MarshalString.FromAbi(variableName));
             } catch (global::System.Exception __exception__) {
                 // The error info is stored first so that a native caller can still read the
                 // exception's message after it gets the failing HRESULT.
@@ -130,11 +129,11 @@ namespace ABI.SystemSettings.DataModel
     public struct SettingsEnvironmentDatabase
     {
         /// <summary>
-        /// Null becomes a null reference. Any other object must implement
-        /// ISettingsEnvironmentDatabase, or the cast throws.
+        /// Null becomes a null reference. Any other object is marshaled as its
+        /// ISettingsEnvironmentDatabase interface.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsEnvironmentDatabase obj) => obj is not null ? global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler((global::SystemSettings.DataModel.ISettingsEnvironmentDatabase)obj) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsEnvironmentDatabase obj) => global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler2((global::SystemSettings.DataModel.ISettingsEnvironmentDatabase)obj, typeof(global::SystemSettings.DataModel.ISettingsEnvironmentDatabase).GUID);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsEnvironmentDatabase obj) => obj is not null ? global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler(obj) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsEnvironmentDatabase obj) => global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler2(obj, typeof(global::SystemSettings.DataModel.ISettingsEnvironmentDatabase).GUID);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         public static global::SystemSettings.DataModel.SettingsEnvironmentDatabase FromAbi(nint thisPtr) => global::SystemSettings.DataModel.SettingsEnvironmentDatabase.FromAbi(thisPtr);
         /// <summary>
@@ -161,11 +160,11 @@ namespace ABI.SystemSettings.DataModel
     public struct SettingsEnvironmentDatabaseServer
     {
         /// <summary>
-        /// The cast requires the object to implement ISettingsEnvironmentDatabase. Null gives a
+        /// The object is marshaled as its ISettingsEnvironmentDatabase interface. Null gives a
         /// null reference.
         /// </summary>
-        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsEnvironmentDatabaseServer obj) => obj is not null ? global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler((global::SystemSettings.DataModel.ISettingsEnvironmentDatabase)obj) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsEnvironmentDatabaseServer obj) => global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler2((global::SystemSettings.DataModel.ISettingsEnvironmentDatabase)obj, typeof(global::SystemSettings.DataModel.ISettingsEnvironmentDatabase).GUID);
+        public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsEnvironmentDatabaseServer obj) => obj is not null ? global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler(obj) : null;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsEnvironmentDatabaseServer obj) => global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingsEnvironmentDatabase>.CreateMarshaler2(obj, typeof(global::SystemSettings.DataModel.ISettingsEnvironmentDatabase).GUID);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         public static global::SystemSettings.DataModel.SettingsEnvironmentDatabaseServer FromAbi(nint thisPtr) => global::SystemSettings.DataModel.SettingsEnvironmentDatabaseServer.FromAbi(thisPtr);
         /// <summary>
@@ -200,7 +199,7 @@ namespace ABI.SystemSettings.DataModel
         /// Uses the same PIID as CreateMarshaler, so both paths produce pointers for the same
         /// interface.
         /// </summary>
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsExtensibility obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, global::SystemSettings.DataModel.SettingsExtensibility.PIID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsExtensibility obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::SystemSettings.DataModel.SettingsExtensibility.PIID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         public static global::SystemSettings.DataModel.SettingsExtensibility FromAbi(nint thisPtr) => global::SystemSettings.DataModel.SettingsExtensibility.FromAbi(thisPtr);
         /// <summary>
@@ -230,7 +229,7 @@ namespace ABI.SystemSettings.DataModel
         /// Uses the PIID with an IUnknown vtable. Null gives a null reference.
         /// </summary>
         public static global::WinRT.IObjectReference CreateMarshaler(global::SystemSettings.DataModel.SettingsExtensionApp obj) => obj is not null ? global::WinRT.MarshalInspectable<global::SystemSettings.DataModel.SettingsExtensionApp>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::SystemSettings.DataModel.SettingsExtensionApp.PIID, true) : null;
-        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsExtensionApp obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, global::SystemSettings.DataModel.SettingsExtensionApp.PIID, true);
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::SystemSettings.DataModel.SettingsExtensionApp obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::SystemSettings.DataModel.SettingsExtensionApp.PIID, true);
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         public static global::SystemSettings.DataModel.SettingsExtensionApp FromAbi(nint thisPtr) => global::SystemSettings.DataModel.SettingsExtensionApp.FromAbi(thisPtr);
         /// <summary>

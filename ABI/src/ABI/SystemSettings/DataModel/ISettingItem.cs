@@ -48,7 +48,7 @@ namespace ABI.SystemSettings.DataModel
             {
                 // thisPtr is the COM pointer handed out for a managed object; FindObject maps it
                 // back to that object before the call is forwarded.
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).GetValue(global::WinRT.MarshalString.FromAbi(name));
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).GetValue(global::WinRT.MarshalString.FromAbi(name));
                 *ppValue = global::WinRT.MarshalInspectable<object>.FromManaged(__value);
             }
             catch (global::System.Exception __exception__)
@@ -71,7 +71,7 @@ namespace ABI.SystemSettings.DataModel
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).SetValue(global::WinRT.MarshalString.FromAbi(name), global::WinRT.MarshalInspectable<object>.FromAbi(pValue));
+                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).SetValue(global::WinRT.MarshalString.FromAbi(name), global::WinRT.MarshalInspectable<object>.FromAbi(pValue));
             }
             catch (global::System.Exception __exception__)
             {
@@ -91,7 +91,7 @@ namespace ABI.SystemSettings.DataModel
             *ppValue = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).GetProperty(global::WinRT.MarshalString.FromAbi(name));
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).GetProperty(global::WinRT.MarshalString.FromAbi(name));
                 *ppValue = global::WinRT.MarshalInspectable<object>.FromManaged(__value);
             }
             catch (global::System.Exception __exception__)
@@ -106,7 +106,7 @@ namespace ABI.SystemSettings.DataModel
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).SetProperty(global::WinRT.MarshalString.FromAbi(name), global::WinRT.MarshalInspectable<object>.FromAbi(pValue));
+                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).SetProperty(global::WinRT.MarshalString.FromAbi(name), global::WinRT.MarshalInspectable<object>.FromAbi(pValue));
             }
             catch (global::System.Exception __exception__)
             {
@@ -124,7 +124,7 @@ namespace ABI.SystemSettings.DataModel
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).Invoke(ABI.Windows.UI.Core.CoreWindow.FromAbi(window), rect);
+                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).Invoke(ABI.Windows.UI.Core.CoreWindow.FromAbi(window), rect);
             }
             catch (global::System.Exception __exception__)
             {
@@ -140,7 +140,7 @@ namespace ABI.SystemSettings.DataModel
             *text = default;
             try
             {
-                __text = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).Description;
+                __text = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).Description;
                 *text = global::WinRT.MarshalString.FromManaged(__text);
             }
             catch (global::System.Exception __exception__)
@@ -157,7 +157,7 @@ namespace ABI.SystemSettings.DataModel
             *pId = default;
             try
             {
-                __id = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).Id;
+                __id = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).Id;
                 *pId = global::WinRT.MarshalString.FromManaged(__id);
             }
             catch (global::System.Exception __exception__)
@@ -178,7 +178,7 @@ namespace ABI.SystemSettings.DataModel
             *pValue = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).IsApplicable;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).IsApplicable;
                 *pValue = __value ? (byte)1 : (byte)0;
             }
             catch (global::System.Exception __exception__)
@@ -195,7 +195,7 @@ namespace ABI.SystemSettings.DataModel
             *pValue = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).IsEnabled;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).IsEnabled;
                 *pValue = __value ? (byte)1 : (byte)0;
             }
             catch (global::System.Exception __exception__)
@@ -212,7 +212,7 @@ namespace ABI.SystemSettings.DataModel
             *pValue = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).IsSetByGroupPolicy;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).IsSetByGroupPolicy;
                 *pValue = __value ? (byte)1 : (byte)0;
             }
             catch (global::System.Exception __exception__)
@@ -229,7 +229,7 @@ namespace ABI.SystemSettings.DataModel
             *pValue = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).IsUpdating;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).IsUpdating;
                 *pValue = __value ? (byte)1 : (byte)0;
             }
             catch (global::System.Exception __exception__)
@@ -250,7 +250,7 @@ namespace ABI.SystemSettings.DataModel
             *(int*)pType = default;
             try
             {
-                __type = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr).Type;
+                __type = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr).Type;
                 *(int*)pType = (int)__type;
             }
             catch (global::System.Exception __exception__)
@@ -279,7 +279,7 @@ namespace ABI.SystemSettings.DataModel
             *token = default;
             try
             {
-                var __this = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr);
+                var __this = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr);
                 var __handler = global::ABI.Windows.Foundation.TypedEventHandler<object, string>.FromAbi(handler);
                 *token = _SettingChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
                 __this.SettingChanged += __handler;
@@ -297,7 +297,7 @@ namespace ABI.SystemSettings.DataModel
             {
                 // Removal is quiet: an unknown object, an object with no table, or a token not in
                 // the table all return S_OK with no handler removed.
-                if (global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>((nint)thisPtr) is { } __target && _SettingChanged_TokenTables.TryGetValue(__target, out var __table) && __table.RemoveEventHandler(token, out var __handler))
+                if (global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem>(thisPtr) is { } __target && _SettingChanged_TokenTables.TryGetValue(__target, out var __table) && __table.RemoveEventHandler(token, out var __handler))
                 {
                     __target.SettingChanged -= __handler;
                 }

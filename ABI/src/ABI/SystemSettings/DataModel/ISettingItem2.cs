@@ -24,7 +24,7 @@ namespace ABI.SystemSettings.DataModel
             *ppValue = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem2>((nint)thisPtr).GetValueForUser(global::WinRT.MarshalString.FromAbi(userSid), global::WinRT.MarshalString.FromAbi(name));
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem2>(thisPtr).GetValueForUser(global::WinRT.MarshalString.FromAbi(userSid), global::WinRT.MarshalString.FromAbi(name));
                 *ppValue = global::WinRT.MarshalInspectable<object>.FromManaged(__value);
             }
             catch (global::System.Exception __exception__)
@@ -39,7 +39,7 @@ namespace ABI.SystemSettings.DataModel
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem2>((nint)thisPtr).SetValueForUser(global::WinRT.MarshalString.FromAbi(userSid), global::WinRT.MarshalString.FromAbi(name), global::WinRT.MarshalInspectable<object>.FromAbi(pValue));
+                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem2>(thisPtr).SetValueForUser(global::WinRT.MarshalString.FromAbi(userSid), global::WinRT.MarshalString.FromAbi(name), global::WinRT.MarshalInspectable<object>.FromAbi(pValue));
             }
             catch (global::System.Exception __exception__)
             {
@@ -56,7 +56,7 @@ namespace ABI.SystemSettings.DataModel
             try
             {
                 // Per-user enabled state, written back to the caller as a single byte of 1 or 0.
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem2>((nint)thisPtr).GetIsEnabledForUser(global::WinRT.MarshalString.FromAbi(userSid));
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItem2>(thisPtr).GetIsEnabledForUser(global::WinRT.MarshalString.FromAbi(userSid));
                 *pValue = __value ? (byte)1 : (byte)0;
             }
             catch (global::System.Exception __exception__)

@@ -23,7 +23,7 @@ namespace ABI.SystemSettings.DataModel
             *value = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItemTelemetry>((nint)thisPtr).PageSessionId;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItemTelemetry>(thisPtr).PageSessionId;
                 *value = __value;
             }
             catch (global::System.Exception __exception__)
@@ -38,7 +38,7 @@ namespace ABI.SystemSettings.DataModel
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItemTelemetry>((nint)thisPtr).SetPageSessionId(pageContext);
+                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingItemTelemetry>(thisPtr).SetPageSessionId(pageContext);
             }
             catch (global::System.Exception __exception__)
             {

@@ -25,7 +25,7 @@ namespace ABI.SystemSettings.DataModel
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingsAppNotification>((nint)thisPtr).OnSettingsAppSuspending();
+                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingsAppNotification>(thisPtr).OnSettingsAppSuspending();
             }
             catch (global::System.Exception __exception__)
             {
@@ -39,7 +39,7 @@ namespace ABI.SystemSettings.DataModel
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingsAppNotification>((nint)thisPtr).OnSettingsAppResuming();
+                global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingsAppNotification>(thisPtr).OnSettingsAppResuming();
             }
             catch (global::System.Exception __exception__)
             {

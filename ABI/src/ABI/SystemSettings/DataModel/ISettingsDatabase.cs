@@ -24,7 +24,7 @@ namespace ABI.SystemSettings.DataModel
             {
                 // A null setting from GetSetting is marshalled as a null pointer with S_OK; the
                 // caller has to check for it.
-                __setting = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingsDatabase>((nint)thisPtr).GetSetting(global::WinRT.MarshalString.FromAbi(id));
+                __setting = global::WinRT.ComWrappersSupport.FindObject<global::SystemSettings.DataModel.ISettingsDatabase>(thisPtr).GetSetting(global::WinRT.MarshalString.FromAbi(id));
                 *ppSetting = global::WinRT.MarshalInterface<global::SystemSettings.DataModel.ISettingItem>.FromManaged(__setting);
             }
             catch (global::System.Exception __exception__)
