@@ -58,7 +58,7 @@ namespace Windows.Win32
             bool hKeyAddRef = false;
             try
             {
-                fixed (char* lpValueName2 = lpValueName)
+                fixed (char* lpValueNameLocal = lpValueName)
                 {
                     HKEY hKeyLocal;
                     if (hKey is object)
@@ -74,7 +74,7 @@ namespace Windows.Win32
                     // The pinned string stays fixed only inside this block, so the native call has
                     // to happen here. A null string pins as a null pointer, which is passed on as
                     // a null value name.
-                    return RegDeleteValue(hKeyLocal, (PCWSTR)lpValueName2);
+                    return RegDeleteValue(hKeyLocal, (PCWSTR)lpValueNameLocal);
                 }
             }
             finally
@@ -95,9 +95,9 @@ namespace Windows.Win32
             bool hKeyAddRef = false;
             try
             {
-                fixed (char* lpClass2 = lpClass)
-                fixed (uint* lpcchName2 = &lpcchName)
-                fixed (char* lpName2 = lpName)
+                fixed (char* lpClassLocal = lpClass)
+                fixed (uint* lpcchNameLocal = &lpcchName)
+                fixed (char* lpNameLocal = lpName)
                 {
                     HKEY hKeyLocal;
                     if (hKey is object)
@@ -112,10 +112,10 @@ namespace Windows.Win32
                     return RegEnumKeyEx(
                         hKeyLocal,
                         dwIndex,
-                        (PWSTR)lpName2,
-                        lpcchName2,
+                        (PWSTR)lpNameLocal,
+                        lpcchNameLocal,
                         default,
-                        (PWSTR)lpClass2,
+                        (PWSTR)lpClassLocal,
                         lpcchClass,
                         lpftLastWriteTime);
                 }
@@ -138,8 +138,8 @@ namespace Windows.Win32
             bool hKeyAddRef = false;
             try
             {
-                fixed (uint* lpcchValueName2 = &lpcchValueName)
-                fixed (char* lpValueName2 = lpValueName)
+                fixed (uint* lpcchValueNameLocal = &lpcchValueName)
+                fixed (char* lpValueNameLocal = lpValueName)
                 {
                     HKEY hKeyLocal;
                     if (hKey is object)
@@ -154,8 +154,8 @@ namespace Windows.Win32
                     return RegEnumValue(
                         hKeyLocal,
                         dwIndex,
-                        (PWSTR)lpValueName2,
-                        lpcchValueName2,
+                        (PWSTR)lpValueNameLocal,
+                        lpcchValueNameLocal,
                         default,
                         lpType,
                         lpData,
@@ -198,7 +198,7 @@ namespace Windows.Win32
                     hEventLocal = (HANDLE)hEvent.DangerousGetHandle();
                 }
                 else
-                    hEventLocal = (HANDLE)new global::System.IntPtr(0);
+                    hEventLocal = (HANDLE)global::System.IntPtr.Zero;
                 return RegNotifyChangeKeyValue(
                     hKeyLocal,
                     bWatchSubtree,
@@ -230,7 +230,7 @@ namespace Windows.Win32
             bool hKeyAddRef = false;
             try
             {
-                fixed (char* lpSubKey2 = lpSubKey)
+                fixed (char* lpSubKeyLocal = lpSubKey)
                 {
                     HKEY hKeyLocal;
                     if (hKey is object)
@@ -243,7 +243,7 @@ namespace Windows.Win32
                     HKEY resultKey;
                     WIN32_ERROR result = RegOpenKeyEx(
                         hKeyLocal,
-                        (PCWSTR)lpSubKey2,
+                        (PCWSTR)lpSubKeyLocal,
                         ulOptions,
                         samDesired,
                         &resultKey);
@@ -272,7 +272,7 @@ namespace Windows.Win32
             bool hKeyAddRef = false;
             try
             {
-                fixed (char* lpValueName2 = lpValueName)
+                fixed (char* lpValueNameLocal = lpValueName)
                 {
                     HKEY hKeyLocal;
                     if (hKey is object)
@@ -287,7 +287,7 @@ namespace Windows.Win32
                     // buffer.
                     return RegQueryValueEx(
                         hKeyLocal,
-                        (PCWSTR)lpValueName2,
+                        (PCWSTR)lpValueNameLocal,
                         default,
                         lpType,
                         lpData,
@@ -312,8 +312,8 @@ namespace Windows.Win32
             bool hKeyAddRef = false;
             try
             {
-                fixed (byte* lpData2 = lpData)
-                fixed (char* lpValueName2 = lpValueName)
+                fixed (byte* lpDataLocal = lpData)
+                fixed (char* lpValueNameLocal = lpValueName)
                 {
                     HKEY hKeyLocal;
                     if (hKey is object)
@@ -327,10 +327,10 @@ namespace Windows.Win32
                     // data that was pinned. An empty span sends a length of zero.
                     return RegSetValueEx(
                         hKeyLocal,
-                        (PCWSTR)lpValueName2,
+                        (PCWSTR)lpValueNameLocal,
                         0u,
                         dwType,
-                        lpData2,
+                        lpDataLocal,
                         (uint)lpData.Length);
                 }
             }
@@ -359,9 +359,9 @@ namespace Windows.Win32
         [SupportedOSPlatform("windows8.0")]
         internal static unsafe WIN32_ERROR GetCurrentPackageFullName(ref uint packageFullNameLength, Span<char> packageFullName)
         {
-            fixed (char* packageFullName2 = packageFullName)
-            fixed (uint* packageFullNameLength2 = &packageFullNameLength)
-                return GetCurrentPackageFullName(packageFullNameLength2, (PWSTR)packageFullName2);
+            fixed (char* packageFullNameLocal = packageFullName)
+            fixed (uint* packageFullNameLengthLocal = &packageFullNameLength)
+                return GetCurrentPackageFullName(packageFullNameLengthLocal, (PWSTR)packageFullNameLocal);
         }
 
         [DllImport("SHELL32.dll", EntryPoint = "FindExecutableW", ExactSpelling = true)]
@@ -379,10 +379,10 @@ namespace Windows.Win32
         {
             // lpResult is pinned as a raw pointer with no length, so the caller must supply a
             // buffer of at least MAX_PATH characters.
-            fixed (char* lpResult2 = lpResult)
-            fixed (char* lpDirectory2 = lpDirectory)
-            fixed (char* lpFile2 = lpFile)
-                return new FreeLibrarySafeHandle((nint)FindExecutable((PCWSTR)lpFile2, (PCWSTR)lpDirectory2, (PWSTR)lpResult2), true);
+            fixed (char* lpResultLocal = lpResult)
+            fixed (char* lpDirectoryLocal = lpDirectory)
+            fixed (char* lpFileLocal = lpFile)
+                return new FreeLibrarySafeHandle((nint)FindExecutable((PCWSTR)lpFileLocal, (PCWSTR)lpDirectoryLocal, (PWSTR)lpResultLocal), true);
         }
 
         [DllImport("USER32.dll", EntryPoint = "DisplayConfigGetDeviceInfo", ExactSpelling = true)]
@@ -396,8 +396,8 @@ namespace Windows.Win32
             // requestPacket is the header at the start of a larger request structure, and the
             // native call writes its result past that header. The caller must pass a header
             // embedded in a structure whose size field is correct.
-            fixed (DISPLAYCONFIG_DEVICE_INFO_HEADER* requestPacket2 = &requestPacket)
-                return DisplayConfigGetDeviceInfo(requestPacket2);
+            fixed (DISPLAYCONFIG_DEVICE_INFO_HEADER* requestPacketLocal = &requestPacket)
+                return DisplayConfigGetDeviceInfo(requestPacketLocal);
         }
 
         [DllImport("USER32.dll", EntryPoint = "EnumDisplayMonitors", ExactSpelling = true)]
@@ -415,9 +415,9 @@ namespace Windows.Win32
         {
             // lpDevMode is passed by ref and filled in place; its size field must be set before
             // the call.
-            fixed (DEVMODEW* lpDevMode2 = &lpDevMode)
-            fixed (char* lpszDeviceName2 = lpszDeviceName)
-                return EnumDisplaySettings((PCWSTR)lpszDeviceName2, iModeNum, lpDevMode2);
+            fixed (DEVMODEW* lpDevModeLocal = &lpDevMode)
+            fixed (char* lpszDeviceNameLocal = lpszDeviceName)
+                return EnumDisplaySettings((PCWSTR)lpszDeviceNameLocal, iModeNum, lpDevModeLocal);
         }
 
         [DllImport("USER32.dll", EntryPoint = "EnumThreadWindows", ExactSpelling = true)]
@@ -441,8 +441,8 @@ namespace Windows.Win32
         [SupportedOSPlatform("windows5.0")]
         internal static unsafe BOOL GetCursorPos(out Point lpPoint)
         {
-            fixed (Point* lpPoint2 = &lpPoint)
-                return GetCursorPos(lpPoint2);
+            fixed (Point* lpPointLocal = &lpPoint)
+                return GetCursorPos(lpPointLocal);
         }
 
         [DllImport("USER32.dll", EntryPoint = "GetDesktopWindow", ExactSpelling = true)]
@@ -462,9 +462,9 @@ namespace Windows.Win32
         [SupportedOSPlatform("windows6.0.6000")]
         internal static unsafe WIN32_ERROR GetDisplayConfigBufferSizes(QUERY_DISPLAY_CONFIG_FLAGS flags, out uint numPathArrayElements, out uint numModeInfoArrayElements)
         {
-            fixed (uint* numPathArrayElements2 = &numPathArrayElements)
-            fixed (uint* numModeInfoArrayElements2 = &numModeInfoArrayElements)
-                return GetDisplayConfigBufferSizes(flags, numPathArrayElements2, numModeInfoArrayElements2);
+            fixed (uint* numPathArrayElementsLocal = &numPathArrayElements)
+            fixed (uint* numModeInfoArrayElementsLocal = &numModeInfoArrayElements)
+                return GetDisplayConfigBufferSizes(flags, numPathArrayElementsLocal, numModeInfoArrayElementsLocal);
         }
 
         [DllImport("USER32.dll", EntryPoint = "GetMonitorInfoW", ExactSpelling = true)]
@@ -475,8 +475,8 @@ namespace Windows.Win32
         [SupportedOSPlatform("windows5.0")]
         internal static unsafe BOOL GetMonitorInfo(HMONITOR hMonitor, ref MONITORINFO lpmi)
         {
-            fixed (MONITORINFO* lpmi2 = &lpmi)
-                return GetMonitorInfo(hMonitor, lpmi2);
+            fixed (MONITORINFO* lpmiLocal = &lpmi)
+                return GetMonitorInfo(hMonitor, lpmiLocal);
         }
 
         /// <summary>
@@ -516,9 +516,9 @@ namespace Windows.Win32
         [SupportedOSPlatform("windows6.1")]
         internal static unsafe WIN32_ERROR QueryDisplayConfig(QUERY_DISPLAY_CONFIG_FLAGS flags, ref uint numPathArrayElements, DISPLAYCONFIG_PATH_INFO* pathArray, ref uint numModeInfoArrayElements, DISPLAYCONFIG_MODE_INFO* modeInfoArray, DISPLAYCONFIG_TOPOLOGY_ID* currentTopologyId)
         {
-            fixed (uint* numModeInfoArrayElements2 = &numModeInfoArrayElements)
-            fixed (uint* numPathArrayElements2 = &numPathArrayElements)
-                return QueryDisplayConfig(flags, numPathArrayElements2, pathArray, numModeInfoArrayElements2, modeInfoArray, currentTopologyId);
+            fixed (uint* numModeInfoArrayElementsLocal = &numModeInfoArrayElements)
+            fixed (uint* numPathArrayElementsLocal = &numPathArrayElements)
+                return QueryDisplayConfig(flags, numPathArrayElementsLocal, pathArray, numModeInfoArrayElementsLocal, modeInfoArray, currentTopologyId);
         }
 
         [DllImport("USER32.dll", EntryPoint = "SendInput", ExactSpelling = true, SetLastError = true)]
@@ -535,8 +535,8 @@ namespace Windows.Win32
         {
             // GetPinnableReference on an empty span yields a null reference, so a count of zero is
             // sent together with a null pointer.
-            fixed (INPUT* pInputs2 = &pInputs.GetPinnableReference())
-                return SendInput((uint)pInputs.Length, pInputs2, cbSize);
+            fixed (INPUT* pInputsLocal = &pInputs.GetPinnableReference())
+                return SendInput((uint)pInputs.Length, pInputsLocal, cbSize);
         }
 
         /// <summary>
